@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace Manual.DataXMLAcess
+{
+    class CarregaManipuladores
+    {
+        private string pathXMLManipuladores;
+        private List<string> listaValor;
+
+        public CarregaManipuladores(string path)
+        {
+            this.pathXMLManipuladores = path;
+        }
+
+        public List<string> PopulaCampos()
+        {
+            // Each call starts a new list and does not reuse the list from the previous call.
+            listaValor = new List<string>();
+            LeXmlLoad leXmlLoad = new LeXmlLoad(this.listaValor, this.pathXMLManipuladores);
+            return this.listaValor;
+        }
+    }
+}
