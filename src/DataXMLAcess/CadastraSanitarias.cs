@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace Manual.DataXMLAcess
+{
+    /// <summary>
+    /// Sanitary-facilities answers. Reads its saved file with LeXML when constructed, as its
+    /// siblings CadastraVestiario and CadastroResiduo do; no caller reads any member.
+    /// </summary>
+    class CadastraSanitarias
+    {
+        public CadastraSanitarias(string pathSafeDir)
+        {
+            List<string> listaItens = new List<string>();
+            List<string> listaValores = new List<string>();
+
+            LeXML leitor = new LeXML(listaItens, listaValores, pathSafeDir);
+        }
+    }
+}
