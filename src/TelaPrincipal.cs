@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
+using Manual.DataXMLAcess;
 using Manual.Relatorio;
 using Manual.Telas;
 
@@ -12,6 +14,11 @@ namespace Manual
     {
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Pasta onde os cadastros gravam seus arquivos (GravaXML); as telas recebem o prefixo "".
+        /// </summary>
+        private const string pastaXML = @"C:\Temp\XML\";
+
         public TelaPrincipal()
         {
             InitializeComponent();
@@ -19,7 +26,11 @@ namespace Manual
 
         private void botaoIdentificacao_Click(object sender, EventArgs e)
         {
-            new IdentificaTela("").Show();
+            string path = pastaXML + "XMLEscola.xml";
+            if (File.Exists(path))
+                new IdentificaTela("", new CarregaEscola(path).PopulaCampos()).Show();
+            else
+                new IdentificaTela("").Show();
         }
 
         private void botaoEdificios_Click(object sender, EventArgs e)
@@ -29,12 +40,20 @@ namespace Manual
 
         private void botaoManipuladores_Click(object sender, EventArgs e)
         {
-            new ManipuladoresTela("").Show();
+            string path = pastaXML + "XMLManipuladores.xml";
+            if (File.Exists(path))
+                new ManipuladoresTela("", new CarregaManipuladores(path).PopulaCampos()).Show();
+            else
+                new ManipuladoresTela("").Show();
         }
 
         private void botaoPreparo_Click(object sender, EventArgs e)
         {
-            new PreparoTela("").Show();
+            string path = pastaXML + "XMLPreparo.xml";
+            if (File.Exists(path))
+                new PreparoTela("", new CarregaPreparo(path).PopulaCampos()).Show();
+            else
+                new PreparoTela("").Show();
         }
 
         private void botaoRelatorio1_Click(object sender, EventArgs e)

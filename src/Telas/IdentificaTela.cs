@@ -1679,25 +1679,25 @@ namespace Manual.Telas
 				clientalaOutros.Text = listaValor[17].ToString();
 			#endregion
 			#region Refeitorio01
-			if (listaValor[18] == "Sim")
+			if (listaValor[18] == "Disponível")
 				clientela4.Checked = true;
 			else
 				clientela4.Checked = false;
 			#endregion
 			#region Refeitorio02
-			if (listaValor[19] == "Sim")
+			if (listaValor[19] == "Disponível")
 				clientela5.Checked = true;
 			else
 				clientela5.Checked = false;
 			#endregion
 			#region Refeitorio03
-			if (listaValor[20] == "Sim")
+			if (listaValor[20] == "Disponível")
 				clientela6.Checked = true;
 			else
 				clientela6.Checked = false;
 			#endregion
 			#region Refeitorio04
-			if (listaValor[21] == "Sim")
+			if (listaValor[21] == "Disponível")
 				clientela7.Checked = true;
 			else
 				clientela7.Checked = false;

@@ -17,14 +17,14 @@ namespace Manual.Tests
     {
         protected const string PastaXML = @"C:\Temp\XML\";
         private readonly string anterior = Environment.CurrentDirectory;
+        private readonly string pasta = Path.Combine(Path.GetTempPath(), "ManualTests", Guid.NewGuid().ToString("N"));
         private readonly Timer fechaDialogos = new Timer { Interval = 200 };
         protected string UltimaMensagem;
 
         protected Pasta()
         {
-            string pasta = Path.Combine(Path.GetTempPath(), "ManualTests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(pasta);
-            string estrutura = Path.Combine(Path.GetDirectoryName(typeof(Pasta).Assembly.Location), "Estrutura");
+            string estrutura = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Estrutura");
             if (Directory.Exists(estrutura))
                 foreach (string arquivo in Directory.GetFiles(estrutura, "*.xml"))
                     File.Copy(arquivo, Path.Combine(pasta, @"C:\Brimelin\Estrutura\" + Path.GetFileName(arquivo)));
@@ -34,7 +34,7 @@ namespace Manual.Tests
                 foreach (Form aberto in Application.OpenForms)
                     if (aberto.GetType().Name.Contains("MessageBox"))
                     {
-                        UltimaMensagem = Rotulos(aberto);
+                        UltimaMensagem = Mensagem(aberto);
                         aberto.DialogResult = DialogResult.Yes;
                         aberto.Close();
                         return;
@@ -43,11 +43,13 @@ namespace Manual.Tests
             fechaDialogos.Start();
         }
 
-        private static string Rotulos(Control controle)
+        /// <summary>Mono's message box paints its text, which it keeps in a private field.</summary>
+        private static string Mensagem(Form caixa)
         {
-            string texto = controle.Text;
-            foreach (Control filho in controle.Controls)
-                texto += " " + Rotulos(filho);
+            string texto = "";
+            foreach (FieldInfo campo in caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                if (campo.FieldType == typeof(string))
+                    texto += campo.GetValue(caixa) + " ";
             return texto;
         }
 
@@ -71,6 +73,7 @@ namespace Manual.Tests
             for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
                 Application.OpenForms[i].Dispose();
             Environment.CurrentDirectory = anterior;
+            Directory.Delete(pasta, true);
         }
     }
 }
