@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Manual.DataXMLAcess;
@@ -58,23 +59,94 @@ namespace Manual
 
         private void botaoRelatorio1_Click(object sender, EventArgs e)
         {
-            new RelatView().Show();
+            RelatView relatorio = new RelatView();
+            string escola = pastaXML + "XMLEscola.xml";
+            if (File.Exists(escola))
+            {
+                List<CadastroEscola> cadastro = new RetornaXmlEscola(escola).GetObjEscola();
+                relatorio.CadastroEscolaBindingSource.DataSource = cadastro;
+                relatorio.CadastraObjetivoBindingSource.DataSource = new RetornaXmlObjetivo(escola, cadastro[0].NomeValue).GetObjObjetivo();
+            }
+            Preenche(relatorio.BindingEdificiosBindingSource, "XMLEdificios.xml", Edificios);
+            Preenche(relatorio.BindingCozinhaBindingSource, "XMLCozinha.xml", Cozinha);
+            Preenche(relatorio.BindingSanitariasBindingSource, "XMLSanitarias.xml", Sanitarias);
+            Preenche(relatorio.BindingVestiariosBindingSource, "XMLVestiarios.xml", Vestiarios);
+            Preenche(relatorio.BindingAguaBindingSource, "XMLAgua.xml", Agua);
+            Preenche(relatorio.BindingResiduosBindingSource, "XMLResiduos.xml", Residuos);
+            Preenche(relatorio.BindingEquipamentosBindingSource, "XMLEquipamentos.xml", Equipamentos);
+            Preenche(relatorio.BindingHigienizacaoBindingSource, "XMLHigienizacao.xml", Higienizacao);
+            Preenche(relatorio.BindingRefeitorioBindingSource, "XMLRefeitorio.xml", Refeitorio);
+            Preenche(relatorio.BindingArmazenamentoBindingSource, "XMLArmazenamento.xml", Armazenamento);
+            relatorio.Show();
         }
 
         private void botaoRelatorio2_Click(object sender, EventArgs e)
         {
-            new RelatView2().Show();
+            RelatView2 relatorio = new RelatView2();
+            Preenche(relatorio.BindingEquipamentosBindingSource, "XMLEquipamentos.xml", Equipamentos);
+            Preenche(relatorio.BindingHigienizacaoBindingSource, "XMLHigienizacao.xml", Higienizacao);
+            Preenche(relatorio.BindingManipuladoresBindingSource, "XMLManipuladores.xml", Manipuladores);
+            Preenche(relatorio.BindingPragasBindingSource, "XMLControle.xml", Pragas);
+            Preenche(relatorio.BindingPreparoBindingSource, "XMLPreparo.xml", Preparo);
+            Preenche(relatorio.BindingDistribuicaoBindingSource, "XMLDistribuicao.xml", Distribuicao);
+            Preenche(relatorio.BindingResiduosBindingSource, "XMLResiduos.xml", Residuos);
+            relatorio.Show();
         }
 
         private void botaoProvidencias_Click(object sender, EventArgs e)
         {
-            new RelatorioProv().Show();
+            RelatorioProv relatorio = new RelatorioProv();
+            Preenche(relatorio.BindingEdificiosBindingSource, "XMLEdificios.xml", Edificios);
+            Preenche(relatorio.BindingCozinhaBindingSource, "XMLCozinha.xml", Cozinha);
+            Preenche(relatorio.BindingRefeitorioBindingSource, "XMLRefeitorio.xml", Refeitorio);
+            Preenche(relatorio.BindingSanitariasBindingSource, "XMLSanitarias.xml", Sanitarias);
+            Preenche(relatorio.BindingVestiariosBindingSource, "XMLVestiarios.xml", Vestiarios);
+            Preenche(relatorio.BindingArmazenamentoBindingSource, "XMLArmazenamento.xml", Armazenamento);
+            Preenche(relatorio.BindingAguaBindingSource, "XMLAgua.xml", Agua);
+            Preenche(relatorio.BindingResiduosBindingSource, "XMLResiduos.xml", Residuos);
+            Preenche(relatorio.BindingEquipamentosBindingSource, "XMLEquipamentos.xml", Equipamentos);
+            Preenche(relatorio.BindingHigienizacaoBindingSource, "XMLHigienizacao.xml", Higienizacao);
+            Preenche(relatorio.BindingManipuladoresBindingSource, "XMLManipuladores.xml", Manipuladores);
+            Preenche(relatorio.BindingPragasBindingSource, "XMLControle.xml", Pragas);
+            Preenche(relatorio.BindingPreparoBindingSource, "XMLPreparo.xml", Preparo);
+            Preenche(relatorio.BindingDistribuicaoBindingSource, "XMLDistribuicao.xml", Distribuicao);
+            relatorio.Show();
         }
 
         private void botaoListaVerificacao_Click(object sender, EventArgs e)
         {
-            new RelatorioListaVerificacao().Show();
+            RelatorioListaVerificacao relatorio = new RelatorioListaVerificacao();
+            Preenche(relatorio.CadastraListaVerificacaoBindingSource, "XMLListaVerificacao.xml", path => new CadastraListaVerificacao(path));
+            relatorio.Show();
         }
+
+        /// <summary>
+        /// Dá à fonte de dados do relatório o objeto calculado do arquivo gravado. Uma seção cujo
+        /// arquivo não foi gravado fica fora do relatório: a fonte mantém só o seu tipo.
+        /// </summary>
+        private static void Preenche(BindingSource fonte, string arquivo, Func<string, object> calcula)
+        {
+            string path = pastaXML + arquivo;
+            if (File.Exists(path))
+                fonte.DataSource = calcula(path);
+        }
+
+        #region Seções dos relatórios
+        private static object Edificios(string path) { return new BindingEdificios(path); }
+        private static object Cozinha(string path) { return new RetornaBindingCozinha(path).GetObjCozinha(); }
+        private static object Refeitorio(string path) { return new BindingRefeitorio(path); }
+        private static object Sanitarias(string path) { return new RetornaBindingSanitarias(path).GetObjSanitarias(); }
+        private static object Vestiarios(string path) { return new RetornaBindingVestiarios(path).GetObjVestiarios(); }
+        private static object Armazenamento(string path) { return new RetornaBindingArmazenamento(path).GetObjArmazenamento(); }
+        private static object Agua(string path) { return new RetornaBindingAgua(path).GetObjAgua(); }
+        private static object Residuos(string path) { return new BindingResiduos(path); }
+        private static object Equipamentos(string path) { return new RetornaBindingEquipamentos(path).GetObjEquipamentos(); }
+        private static object Higienizacao(string path) { return new RetornaBindingHigienizacao(path).GetObjHigienizacao(); }
+        private static object Manipuladores(string path) { return new RetornaBindingManipuladores(path).GetObjManipuladores(); }
+        private static object Pragas(string path) { return new RetornaBindingPragas(path).GetObjPragas(); }
+        private static object Preparo(string path) { return new RetornaBindingPreparo(path).GetObjPreparo(); }
+        private static object Distribuicao(string path) { return new RetornaBindigDistribuicao(path).GetObjDistribuicao(); }
+        #endregion
 
         protected override void Dispose(bool disposing)
         {
