@@ -49,6 +49,7 @@ namespace Microsoft.Reporting.WinForms
                 }
             }
             view.Text = text.ToString();
+            view.Select(0, 0);
         }
 
         private static IEnumerable Rows(object value)
