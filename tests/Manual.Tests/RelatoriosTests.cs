@@ -97,7 +97,7 @@ namespace Manual.Tests
                 BindingSource fonte = campo == null ? null : (BindingSource)campo.GetValue(relatorio);
                 if (!Campo<ReportViewer>(relatorio, "reportViewer1").LocalReport.DataSources.Exists(registrada => registrada.Value == fonte))
                     continue;
-                Assert.Equal(1, fonte.Count);
+                Assert.Single(fonte);
                 string descricao = (string)Propriedade(fonte[0], secao.Value.Item5);
                 string providencias = (string)Propriedade(fonte[0], secao.Value.Item6);
                 Assert.Contains(Questao(secao.Value.Item3[secao.Value.Item3.Length - 1]), descricao);
@@ -150,8 +150,8 @@ namespace Manual.Tests
         {
             Grava("XMLEscola.xml", 53, Respostas(0, "Escola Modelo"));
             RelatView relatorio = AbreRelatorio<RelatView>("botaoRelatorio1");
-            Assert.Equal(0, relatorio.BindingCozinhaBindingSource.Count);
-            Assert.Equal(0, relatorio.BindingArmazenamentoBindingSource.Count);
+            Assert.Empty(relatorio.BindingCozinhaBindingSource);
+            Assert.Empty(relatorio.BindingArmazenamentoBindingSource);
             Assert.Contains("NomeValue: Escola Modelo", Visualizador(relatorio));
             Assert.Contains("Referencias01: BRASIL.", Visualizador(relatorio));
         }
