@@ -67,49 +67,49 @@ namespace Manual
                 relatorio.CadastroEscolaBindingSource.DataSource = cadastro;
                 relatorio.CadastraObjetivoBindingSource.DataSource = new RetornaXmlObjetivo(escola, cadastro[0].NomeValue).GetObjObjetivo();
             }
-            Preenche(relatorio.BindingEdificiosBindingSource, "XMLEdificios.xml", Edificios);
-            Preenche(relatorio.BindingCozinhaBindingSource, "XMLCozinha.xml", Cozinha);
-            Preenche(relatorio.BindingSanitariasBindingSource, "XMLSanitarias.xml", Sanitarias);
-            Preenche(relatorio.BindingVestiariosBindingSource, "XMLVestiarios.xml", Vestiarios);
-            Preenche(relatorio.BindingAguaBindingSource, "XMLAgua.xml", Agua);
-            Preenche(relatorio.BindingResiduosBindingSource, "XMLResiduos.xml", Residuos);
-            Preenche(relatorio.BindingEquipamentosBindingSource, "XMLEquipamentos.xml", Equipamentos);
-            Preenche(relatorio.BindingHigienizacaoBindingSource, "XMLHigienizacao.xml", Higienizacao);
-            Preenche(relatorio.BindingRefeitorioBindingSource, "XMLRefeitorio.xml", Refeitorio);
-            Preenche(relatorio.BindingArmazenamentoBindingSource, "XMLArmazenamento.xml", Armazenamento);
+            Edificios(relatorio.BindingEdificiosBindingSource);
+            Cozinha(relatorio.BindingCozinhaBindingSource);
+            Sanitarias(relatorio.BindingSanitariasBindingSource);
+            Vestiarios(relatorio.BindingVestiariosBindingSource);
+            Agua(relatorio.BindingAguaBindingSource);
+            Residuos(relatorio.BindingResiduosBindingSource);
+            Equipamentos(relatorio.BindingEquipamentosBindingSource);
+            Higienizacao(relatorio.BindingHigienizacaoBindingSource);
+            Refeitorio(relatorio.BindingRefeitorioBindingSource);
+            Armazenamento(relatorio.BindingArmazenamentoBindingSource);
             relatorio.Show();
         }
 
         private void botaoRelatorio2_Click(object sender, EventArgs e)
         {
             RelatView2 relatorio = new RelatView2();
-            Preenche(relatorio.BindingEquipamentosBindingSource, "XMLEquipamentos.xml", Equipamentos);
-            Preenche(relatorio.BindingHigienizacaoBindingSource, "XMLHigienizacao.xml", Higienizacao);
-            Preenche(relatorio.BindingManipuladoresBindingSource, "XMLManipuladores.xml", Manipuladores);
-            Preenche(relatorio.BindingPragasBindingSource, "XMLControle.xml", Pragas);
-            Preenche(relatorio.BindingPreparoBindingSource, "XMLPreparo.xml", Preparo);
-            Preenche(relatorio.BindingDistribuicaoBindingSource, "XMLDistribuicao.xml", Distribuicao);
-            Preenche(relatorio.BindingResiduosBindingSource, "XMLResiduos.xml", Residuos);
+            Equipamentos(relatorio.BindingEquipamentosBindingSource);
+            Higienizacao(relatorio.BindingHigienizacaoBindingSource);
+            Manipuladores(relatorio.BindingManipuladoresBindingSource);
+            Pragas(relatorio.BindingPragasBindingSource);
+            Preparo(relatorio.BindingPreparoBindingSource);
+            Distribuicao(relatorio.BindingDistribuicaoBindingSource);
+            Residuos(relatorio.BindingResiduosBindingSource);
             relatorio.Show();
         }
 
         private void botaoProvidencias_Click(object sender, EventArgs e)
         {
             RelatorioProv relatorio = new RelatorioProv();
-            Preenche(relatorio.BindingEdificiosBindingSource, "XMLEdificios.xml", Edificios);
-            Preenche(relatorio.BindingCozinhaBindingSource, "XMLCozinha.xml", Cozinha);
-            Preenche(relatorio.BindingRefeitorioBindingSource, "XMLRefeitorio.xml", Refeitorio);
-            Preenche(relatorio.BindingSanitariasBindingSource, "XMLSanitarias.xml", Sanitarias);
-            Preenche(relatorio.BindingVestiariosBindingSource, "XMLVestiarios.xml", Vestiarios);
-            Preenche(relatorio.BindingArmazenamentoBindingSource, "XMLArmazenamento.xml", Armazenamento);
-            Preenche(relatorio.BindingAguaBindingSource, "XMLAgua.xml", Agua);
-            Preenche(relatorio.BindingResiduosBindingSource, "XMLResiduos.xml", Residuos);
-            Preenche(relatorio.BindingEquipamentosBindingSource, "XMLEquipamentos.xml", Equipamentos);
-            Preenche(relatorio.BindingHigienizacaoBindingSource, "XMLHigienizacao.xml", Higienizacao);
-            Preenche(relatorio.BindingManipuladoresBindingSource, "XMLManipuladores.xml", Manipuladores);
-            Preenche(relatorio.BindingPragasBindingSource, "XMLControle.xml", Pragas);
-            Preenche(relatorio.BindingPreparoBindingSource, "XMLPreparo.xml", Preparo);
-            Preenche(relatorio.BindingDistribuicaoBindingSource, "XMLDistribuicao.xml", Distribuicao);
+            Edificios(relatorio.BindingEdificiosBindingSource);
+            Cozinha(relatorio.BindingCozinhaBindingSource);
+            Refeitorio(relatorio.BindingRefeitorioBindingSource);
+            Sanitarias(relatorio.BindingSanitariasBindingSource);
+            Vestiarios(relatorio.BindingVestiariosBindingSource);
+            Armazenamento(relatorio.BindingArmazenamentoBindingSource);
+            Agua(relatorio.BindingAguaBindingSource);
+            Residuos(relatorio.BindingResiduosBindingSource);
+            Equipamentos(relatorio.BindingEquipamentosBindingSource);
+            Higienizacao(relatorio.BindingHigienizacaoBindingSource);
+            Manipuladores(relatorio.BindingManipuladoresBindingSource);
+            Pragas(relatorio.BindingPragasBindingSource);
+            Preparo(relatorio.BindingPreparoBindingSource);
+            Distribuicao(relatorio.BindingDistribuicaoBindingSource);
             relatorio.Show();
         }
 
@@ -132,20 +132,20 @@ namespace Manual
         }
 
         #region Seções dos relatórios
-        private static object Edificios(string path) { return new BindingEdificios(path); }
-        private static object Cozinha(string path) { return new RetornaBindingCozinha(path).GetObjCozinha(); }
-        private static object Refeitorio(string path) { return new BindingRefeitorio(path); }
-        private static object Sanitarias(string path) { return new RetornaBindingSanitarias(path).GetObjSanitarias(); }
-        private static object Vestiarios(string path) { return new RetornaBindingVestiarios(path).GetObjVestiarios(); }
-        private static object Armazenamento(string path) { return new RetornaBindingArmazenamento(path).GetObjArmazenamento(); }
-        private static object Agua(string path) { return new RetornaBindingAgua(path).GetObjAgua(); }
-        private static object Residuos(string path) { return new BindingResiduos(path); }
-        private static object Equipamentos(string path) { return new RetornaBindingEquipamentos(path).GetObjEquipamentos(); }
-        private static object Higienizacao(string path) { return new RetornaBindingHigienizacao(path).GetObjHigienizacao(); }
-        private static object Manipuladores(string path) { return new RetornaBindingManipuladores(path).GetObjManipuladores(); }
-        private static object Pragas(string path) { return new RetornaBindingPragas(path).GetObjPragas(); }
-        private static object Preparo(string path) { return new RetornaBindingPreparo(path).GetObjPreparo(); }
-        private static object Distribuicao(string path) { return new RetornaBindigDistribuicao(path).GetObjDistribuicao(); }
+        private static void Edificios(BindingSource fonte) { Preenche(fonte, "XMLEdificios.xml", path => new BindingEdificios(path)); }
+        private static void Cozinha(BindingSource fonte) { Preenche(fonte, "XMLCozinha.xml", path => new RetornaBindingCozinha(path).GetObjCozinha()); }
+        private static void Refeitorio(BindingSource fonte) { Preenche(fonte, "XMLRefeitorio.xml", path => new BindingRefeitorio(path)); }
+        private static void Sanitarias(BindingSource fonte) { Preenche(fonte, "XMLSanitarias.xml", path => new RetornaBindingSanitarias(path).GetObjSanitarias()); }
+        private static void Vestiarios(BindingSource fonte) { Preenche(fonte, "XMLVestiarios.xml", path => new RetornaBindingVestiarios(path).GetObjVestiarios()); }
+        private static void Armazenamento(BindingSource fonte) { Preenche(fonte, "XMLArmazenamento.xml", path => new RetornaBindingArmazenamento(path).GetObjArmazenamento()); }
+        private static void Agua(BindingSource fonte) { Preenche(fonte, "XMLAgua.xml", path => new RetornaBindingAgua(path).GetObjAgua()); }
+        private static void Residuos(BindingSource fonte) { Preenche(fonte, "XMLResiduos.xml", path => new BindingResiduos(path)); }
+        private static void Equipamentos(BindingSource fonte) { Preenche(fonte, "XMLEquipamentos.xml", path => new RetornaBindingEquipamentos(path).GetObjEquipamentos()); }
+        private static void Higienizacao(BindingSource fonte) { Preenche(fonte, "XMLHigienizacao.xml", path => new RetornaBindingHigienizacao(path).GetObjHigienizacao()); }
+        private static void Manipuladores(BindingSource fonte) { Preenche(fonte, "XMLManipuladores.xml", path => new RetornaBindingManipuladores(path).GetObjManipuladores()); }
+        private static void Pragas(BindingSource fonte) { Preenche(fonte, "XMLControle.xml", path => new RetornaBindingPragas(path).GetObjPragas()); }
+        private static void Preparo(BindingSource fonte) { Preenche(fonte, "XMLPreparo.xml", path => new RetornaBindingPreparo(path).GetObjPreparo()); }
+        private static void Distribuicao(BindingSource fonte) { Preenche(fonte, "XMLDistribuicao.xml", path => new RetornaBindigDistribuicao(path).GetObjDistribuicao()); }
         #endregion
 
         protected override void Dispose(bool disposing)
