@@ -12,19 +12,6 @@ namespace Manual.Tests
     /// </summary>
     public class CadastrosTests : Pasta
     {
-        private readonly TelaPrincipal principal = new TelaPrincipal();
-
-        public CadastrosTests()
-        {
-            principal.Show();
-        }
-
-        private T Abre<T>(string botao) where T : Form
-        {
-            Campo<Button>(principal, botao).PerformClick();
-            return Aberta<T>();
-        }
-
         private static void Botao(Form tela, string nome)
         {
             ((Button)Campo<WizardControl>(tela, "wizardControl1").Controls.Find(nome, true)[0]).PerformClick();

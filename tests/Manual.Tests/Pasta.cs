@@ -59,6 +59,20 @@ namespace Manual.Tests
             return (T)dono.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(dono);
         }
 
+        private TelaPrincipal principal;
+
+        /// <summary>Clicks an entry of the main window, shown once per test, and returns the form it opened.</summary>
+        protected T Abre<T>(string botao) where T : Form
+        {
+            if (principal == null)
+            {
+                principal = new TelaPrincipal();
+                principal.Show();
+            }
+            Campo<Button>(principal, botao).PerformClick();
+            return Aberta<T>();
+        }
+
         protected static T Aberta<T>() where T : Form
         {
             foreach (Form aberto in Application.OpenForms)

@@ -74,14 +74,6 @@ namespace Manual.Tests
             return objeto.GetType().GetProperty(nome).GetValue(objeto, null);
         }
 
-        private T AbreRelatorio<T>(string botao) where T : Form
-        {
-            TelaPrincipal principal = new TelaPrincipal();
-            principal.Show();
-            Campo<Button>(principal, botao).PerformClick();
-            return Aberta<T>();
-        }
-
         private static string Visualizador(Form relatorio)
         {
             return Campo<Control>(relatorio, "reportViewer1").Controls[0].Text;
@@ -114,7 +106,7 @@ namespace Manual.Tests
         {
             Grava("XMLEscola.xml", 53, Respostas(0, "Escola Modelo"));
             GravaSecoes();
-            RelatView relatorio = AbreRelatorio<RelatView>("botaoRelatorio1");
+            RelatView relatorio = Abre<RelatView>("botaoRelatorio1");
             Assert.Equal("Escola Modelo", ((CadastroEscola)relatorio.CadastroEscolaBindingSource[0]).NomeValue);
             Assert.Contains("da Escola Modelo, ", ((CadastraObjetivo)relatorio.CadastraObjetivoBindingSource[0]).Objetivo);
             ConfereSecoes(relatorio, 10);
@@ -124,21 +116,21 @@ namespace Manual.Tests
         public void RelatorioParte2MostraSuasSecoes()
         {
             GravaSecoes();
-            ConfereSecoes(AbreRelatorio<RelatView2>("botaoRelatorio2"), 7);
+            ConfereSecoes(Abre<RelatView2>("botaoRelatorio2"), 7);
         }
 
         [Fact]
         public void RelatorioDeProvidenciasMostraAsQuatorzeSecoes()
         {
             GravaSecoes();
-            ConfereSecoes(AbreRelatorio<RelatorioProv>("botaoProvidencias"), 14);
+            ConfereSecoes(Abre<RelatorioProv>("botaoProvidencias"), 14);
         }
 
         [Fact]
         public void ListaDeVerificacaoMostraOsBlocosGravados()
         {
             Grava("XMLListaVerificacao.xml", 9, Respostas(0, "Bloco A", 8, "Escola Modelo"));
-            RelatorioListaVerificacao relatorio = AbreRelatorio<RelatorioListaVerificacao>("botaoListaVerificacao");
+            RelatorioListaVerificacao relatorio = Abre<RelatorioListaVerificacao>("botaoListaVerificacao");
             CadastraListaVerificacao lista = (CadastraListaVerificacao)relatorio.CadastraListaVerificacaoBindingSource[0];
             Assert.Equal("Bloco A", lista.Bloco1);
             Assert.Equal("Escola Modelo", lista.Identificacao);
@@ -149,7 +141,7 @@ namespace Manual.Tests
         public void SecaoSemArquivoGravadoFicaForaDoRelatorio()
         {
             Grava("XMLEscola.xml", 53, Respostas(0, "Escola Modelo"));
-            RelatView relatorio = AbreRelatorio<RelatView>("botaoRelatorio1");
+            RelatView relatorio = Abre<RelatView>("botaoRelatorio1");
             Assert.Empty(relatorio.BindingCozinhaBindingSource);
             Assert.Empty(relatorio.BindingArmazenamentoBindingSource);
             Assert.Contains("NomeValue: Escola Modelo", Visualizador(relatorio));
