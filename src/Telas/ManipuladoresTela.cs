@@ -844,7 +844,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel8.ColumnCount = 2;
 			this.tableLayoutPanel8.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel8.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel8.Controls.Add(this.aguanao10, 0, 0);
+			this.tableLayoutPanel8.Controls.Add(this.aguanao10, 1, 0);
 			this.tableLayoutPanel8.Controls.Add(this.aguasim10, 0, 0);
 			this.tableLayoutPanel8.Location = new System.Drawing.Point(708, 482);
 			this.tableLayoutPanel8.Name = "tableLayoutPanel8";
@@ -883,7 +883,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel10.ColumnCount = 2;
 			this.tableLayoutPanel10.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel10.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel10.Controls.Add(this.aguanao09, 0, 0);
+			this.tableLayoutPanel10.Controls.Add(this.aguanao09, 1, 0);
 			this.tableLayoutPanel10.Controls.Add(this.aguasim09, 0, 0);
 			this.tableLayoutPanel10.Location = new System.Drawing.Point(708, 445);
 			this.tableLayoutPanel10.Name = "tableLayoutPanel10";
@@ -922,7 +922,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel11.ColumnCount = 2;
 			this.tableLayoutPanel11.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel11.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel11.Controls.Add(this.aguanao08, 0, 0);
+			this.tableLayoutPanel11.Controls.Add(this.aguanao08, 1, 0);
 			this.tableLayoutPanel11.Controls.Add(this.aguasim08, 0, 0);
 			this.tableLayoutPanel11.Location = new System.Drawing.Point(708, 408);
 			this.tableLayoutPanel11.Name = "tableLayoutPanel11";
@@ -960,7 +960,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel12.ColumnCount = 2;
 			this.tableLayoutPanel12.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel12.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel12.Controls.Add(this.aguanao07, 0, 0);
+			this.tableLayoutPanel12.Controls.Add(this.aguanao07, 1, 0);
 			this.tableLayoutPanel12.Controls.Add(this.aguasim07, 0, 0);
 			this.tableLayoutPanel12.Location = new System.Drawing.Point(708, 371);
 			this.tableLayoutPanel12.Name = "tableLayoutPanel12";
@@ -1105,7 +1105,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel7.ColumnCount = 2;
 			this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel7.Controls.Add(this.aguanao06, 0, 0);
+			this.tableLayoutPanel7.Controls.Add(this.aguanao06, 1, 0);
 			this.tableLayoutPanel7.Controls.Add(this.aguasim06, 0, 0);
 			this.tableLayoutPanel7.Location = new System.Drawing.Point(709, 291);
 			this.tableLayoutPanel7.Name = "tableLayoutPanel7";
@@ -1143,7 +1143,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel4.ColumnCount = 2;
 			this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel4.Controls.Add(this.aguanao05, 0, 0);
+			this.tableLayoutPanel4.Controls.Add(this.aguanao05, 1, 0);
 			this.tableLayoutPanel4.Controls.Add(this.aguasim05, 0, 0);
 			this.tableLayoutPanel4.Location = new System.Drawing.Point(709, 254);
 			this.tableLayoutPanel4.Name = "tableLayoutPanel4";
@@ -1182,7 +1182,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel3.ColumnCount = 2;
 			this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel3.Controls.Add(this.aguanao04, 0, 0);
+			this.tableLayoutPanel3.Controls.Add(this.aguanao04, 1, 0);
 			this.tableLayoutPanel3.Controls.Add(this.aguasim04, 0, 0);
 			this.tableLayoutPanel3.Location = new System.Drawing.Point(709, 217);
 			this.tableLayoutPanel3.Name = "tableLayoutPanel3";
@@ -1221,7 +1221,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel2.ColumnCount = 2;
 			this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel2.Controls.Add(this.aguanao03, 0, 0);
+			this.tableLayoutPanel2.Controls.Add(this.aguanao03, 1, 0);
 			this.tableLayoutPanel2.Controls.Add(this.aguasim03, 0, 0);
 			this.tableLayoutPanel2.Location = new System.Drawing.Point(709, 180);
 			this.tableLayoutPanel2.Name = "tableLayoutPanel2";
@@ -1260,7 +1260,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel1.ColumnCount = 2;
 			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel1.Controls.Add(this.aguanao02, 0, 0);
+			this.tableLayoutPanel1.Controls.Add(this.aguanao02, 1, 0);
 			this.tableLayoutPanel1.Controls.Add(this.aguasim02, 0, 0);
 			this.tableLayoutPanel1.Location = new System.Drawing.Point(709, 143);
 			this.tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -1298,7 +1298,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel9.ColumnCount = 2;
 			this.tableLayoutPanel9.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel9.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel9.Controls.Add(this.aguanao01, 0, 0);
+			this.tableLayoutPanel9.Controls.Add(this.aguanao01, 1, 0);
 			this.tableLayoutPanel9.Controls.Add(this.aguasim01, 0, 0);
 			this.tableLayoutPanel9.Location = new System.Drawing.Point(709, 106);
 			this.tableLayoutPanel9.Name = "tableLayoutPanel9";
@@ -1539,7 +1539,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel20.ColumnCount = 2;
 			this.tableLayoutPanel20.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel20.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel20.Controls.Add(this.aguanao20, 0, 0);
+			this.tableLayoutPanel20.Controls.Add(this.aguanao20, 1, 0);
 			this.tableLayoutPanel20.Controls.Add(this.aguasim20, 0, 0);
 			this.tableLayoutPanel20.Location = new System.Drawing.Point(709, 409);
 			this.tableLayoutPanel20.Name = "tableLayoutPanel20";
@@ -1577,7 +1577,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel19.ColumnCount = 2;
 			this.tableLayoutPanel19.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel19.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel19.Controls.Add(this.aguanao19, 0, 0);
+			this.tableLayoutPanel19.Controls.Add(this.aguanao19, 1, 0);
 			this.tableLayoutPanel19.Controls.Add(this.aguasim19, 0, 0);
 			this.tableLayoutPanel19.Location = new System.Drawing.Point(709, 372);
 			this.tableLayoutPanel19.Name = "tableLayoutPanel19";
@@ -1615,7 +1615,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel18.ColumnCount = 2;
 			this.tableLayoutPanel18.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel18.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel18.Controls.Add(this.aguanao18, 0, 0);
+			this.tableLayoutPanel18.Controls.Add(this.aguanao18, 1, 0);
 			this.tableLayoutPanel18.Controls.Add(this.aguasim18, 0, 0);
 			this.tableLayoutPanel18.Location = new System.Drawing.Point(709, 335);
 			this.tableLayoutPanel18.Name = "tableLayoutPanel18";
@@ -1653,7 +1653,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel17.ColumnCount = 2;
 			this.tableLayoutPanel17.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel17.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel17.Controls.Add(this.aguanao17, 0, 0);
+			this.tableLayoutPanel17.Controls.Add(this.aguanao17, 1, 0);
 			this.tableLayoutPanel17.Controls.Add(this.aguasim17, 0, 0);
 			this.tableLayoutPanel17.Location = new System.Drawing.Point(709, 298);
 			this.tableLayoutPanel17.Name = "tableLayoutPanel17";
@@ -1805,7 +1805,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel5.ColumnCount = 2;
 			this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel5.Controls.Add(this.aguanao16, 0, 0);
+			this.tableLayoutPanel5.Controls.Add(this.aguanao16, 1, 0);
 			this.tableLayoutPanel5.Controls.Add(this.aguasim16, 0, 0);
 			this.tableLayoutPanel5.Location = new System.Drawing.Point(709, 261);
 			this.tableLayoutPanel5.Name = "tableLayoutPanel5";
@@ -1843,7 +1843,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel6.ColumnCount = 2;
 			this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel6.Controls.Add(this.aguanao15, 0, 0);
+			this.tableLayoutPanel6.Controls.Add(this.aguanao15, 1, 0);
 			this.tableLayoutPanel6.Controls.Add(this.aguasim15, 0, 0);
 			this.tableLayoutPanel6.Location = new System.Drawing.Point(709, 224);
 			this.tableLayoutPanel6.Name = "tableLayoutPanel6";
@@ -1882,7 +1882,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel13.ColumnCount = 2;
 			this.tableLayoutPanel13.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel13.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel13.Controls.Add(this.aguanao14, 0, 0);
+			this.tableLayoutPanel13.Controls.Add(this.aguanao14, 1, 0);
 			this.tableLayoutPanel13.Controls.Add(this.aguasim14, 0, 0);
 			this.tableLayoutPanel13.Location = new System.Drawing.Point(709, 187);
 			this.tableLayoutPanel13.Name = "tableLayoutPanel13";
@@ -1921,7 +1921,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel14.ColumnCount = 2;
 			this.tableLayoutPanel14.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel14.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel14.Controls.Add(this.aguanao13, 0, 0);
+			this.tableLayoutPanel14.Controls.Add(this.aguanao13, 1, 0);
 			this.tableLayoutPanel14.Controls.Add(this.aguasim13, 0, 0);
 			this.tableLayoutPanel14.Location = new System.Drawing.Point(709, 150);
 			this.tableLayoutPanel14.Name = "tableLayoutPanel14";
@@ -1960,7 +1960,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel15.ColumnCount = 2;
 			this.tableLayoutPanel15.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel15.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel15.Controls.Add(this.aguanao12, 0, 0);
+			this.tableLayoutPanel15.Controls.Add(this.aguanao12, 1, 0);
 			this.tableLayoutPanel15.Controls.Add(this.aguasim12, 0, 0);
 			this.tableLayoutPanel15.Location = new System.Drawing.Point(709, 113);
 			this.tableLayoutPanel15.Name = "tableLayoutPanel15";
@@ -1998,7 +1998,7 @@ namespace Manual.Telas
 			this.tableLayoutPanel16.ColumnCount = 2;
 			this.tableLayoutPanel16.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.tableLayoutPanel16.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.tableLayoutPanel16.Controls.Add(this.aguanao11, 0, 0);
+			this.tableLayoutPanel16.Controls.Add(this.aguanao11, 1, 0);
 			this.tableLayoutPanel16.Controls.Add(this.aguasim11, 0, 0);
 			this.tableLayoutPanel16.Location = new System.Drawing.Point(709, 76);
 			this.tableLayoutPanel16.Name = "tableLayoutPanel16";

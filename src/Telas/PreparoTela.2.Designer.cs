@@ -422,7 +422,7 @@ namespace Manual.Telas
             this.tableLayoutPanel5.ColumnCount = 2;
             this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel5.Controls.Add(this.aguanao10, 0, 0);
+            this.tableLayoutPanel5.Controls.Add(this.aguanao10, 1, 0);
             this.tableLayoutPanel5.Controls.Add(this.aguasim10, 0, 0);
             this.tableLayoutPanel5.Location = new System.Drawing.Point(710, 493);
             this.tableLayoutPanel5.Name = "tableLayoutPanel5";
@@ -461,7 +461,7 @@ namespace Manual.Telas
             this.tableLayoutPanel6.ColumnCount = 2;
             this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel6.Controls.Add(this.aguanao09, 0, 0);
+            this.tableLayoutPanel6.Controls.Add(this.aguanao09, 1, 0);
             this.tableLayoutPanel6.Controls.Add(this.aguasim09, 0, 0);
             this.tableLayoutPanel6.Location = new System.Drawing.Point(710, 456);
             this.tableLayoutPanel6.Name = "tableLayoutPanel6";
@@ -509,7 +509,7 @@ namespace Manual.Telas
             this.tableLayoutPanel8.ColumnCount = 2;
             this.tableLayoutPanel8.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel8.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel8.Controls.Add(this.aguanao08, 0, 0);
+            this.tableLayoutPanel8.Controls.Add(this.aguanao08, 1, 0);
             this.tableLayoutPanel8.Controls.Add(this.aguasim08, 0, 0);
             this.tableLayoutPanel8.Location = new System.Drawing.Point(710, 419);
             this.tableLayoutPanel8.Name = "tableLayoutPanel8";
@@ -565,7 +565,7 @@ namespace Manual.Telas
             this.tableLayoutPanel10.ColumnCount = 2;
             this.tableLayoutPanel10.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel10.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel10.Controls.Add(this.aguanao07, 0, 0);
+            this.tableLayoutPanel10.Controls.Add(this.aguanao07, 1, 0);
             this.tableLayoutPanel10.Controls.Add(this.aguasim07, 0, 0);
             this.tableLayoutPanel10.Location = new System.Drawing.Point(710, 382);
             this.tableLayoutPanel10.Name = "tableLayoutPanel10";
@@ -648,7 +648,7 @@ namespace Manual.Telas
             this.tableLayoutPanel7.ColumnCount = 2;
             this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel7.Controls.Add(this.aguanao06, 0, 0);
+            this.tableLayoutPanel7.Controls.Add(this.aguanao06, 1, 0);
             this.tableLayoutPanel7.Controls.Add(this.aguasim06, 0, 0);
             this.tableLayoutPanel7.Location = new System.Drawing.Point(709, 297);
             this.tableLayoutPanel7.Name = "tableLayoutPanel7";
@@ -686,7 +686,7 @@ namespace Manual.Telas
             this.tableLayoutPanel4.ColumnCount = 2;
             this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel4.Controls.Add(this.aguanao05, 0, 0);
+            this.tableLayoutPanel4.Controls.Add(this.aguanao05, 1, 0);
             this.tableLayoutPanel4.Controls.Add(this.aguasim05, 0, 0);
             this.tableLayoutPanel4.Location = new System.Drawing.Point(709, 260);
             this.tableLayoutPanel4.Name = "tableLayoutPanel4";
@@ -725,7 +725,7 @@ namespace Manual.Telas
             this.tableLayoutPanel3.ColumnCount = 2;
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel3.Controls.Add(this.aguanao04, 0, 0);
+            this.tableLayoutPanel3.Controls.Add(this.aguanao04, 1, 0);
             this.tableLayoutPanel3.Controls.Add(this.aguasim04, 0, 0);
             this.tableLayoutPanel3.Location = new System.Drawing.Point(709, 223);
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
@@ -773,7 +773,7 @@ namespace Manual.Telas
             this.tableLayoutPanel2.ColumnCount = 2;
             this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel2.Controls.Add(this.aguanao03, 0, 0);
+            this.tableLayoutPanel2.Controls.Add(this.aguanao03, 1, 0);
             this.tableLayoutPanel2.Controls.Add(this.aguasim03, 0, 0);
             this.tableLayoutPanel2.Location = new System.Drawing.Point(709, 186);
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
@@ -821,7 +821,7 @@ namespace Manual.Telas
             this.tableLayoutPanel1.ColumnCount = 2;
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel1.Controls.Add(this.aguanao02, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.aguanao02, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.aguasim02, 0, 0);
             this.tableLayoutPanel1.Location = new System.Drawing.Point(709, 149);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -877,7 +877,7 @@ namespace Manual.Telas
             this.tableLayoutPanel9.ColumnCount = 2;
             this.tableLayoutPanel9.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel9.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel9.Controls.Add(this.aguanao01, 0, 0);
+            this.tableLayoutPanel9.Controls.Add(this.aguanao01, 1, 0);
             this.tableLayoutPanel9.Controls.Add(this.aguasim01, 0, 0);
             this.tableLayoutPanel9.Location = new System.Drawing.Point(709, 112);
             this.tableLayoutPanel9.Name = "tableLayoutPanel9";
@@ -1143,7 +1143,7 @@ namespace Manual.Telas
             this.tableLayoutPanel19.ColumnCount = 2;
             this.tableLayoutPanel19.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel19.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel19.Controls.Add(this.aguanao19, 0, 0);
+            this.tableLayoutPanel19.Controls.Add(this.aguanao19, 1, 0);
             this.tableLayoutPanel19.Controls.Add(this.aguasim19, 0, 0);
             this.tableLayoutPanel19.Location = new System.Drawing.Point(710, 409);
             this.tableLayoutPanel19.Name = "tableLayoutPanel19";
@@ -1236,7 +1236,7 @@ namespace Manual.Telas
             this.tableLayoutPanel18.ColumnCount = 2;
             this.tableLayoutPanel18.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel18.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel18.Controls.Add(this.aguanao18, 0, 0);
+            this.tableLayoutPanel18.Controls.Add(this.aguanao18, 1, 0);
             this.tableLayoutPanel18.Controls.Add(this.aguasim18, 0, 0);
             this.tableLayoutPanel18.Location = new System.Drawing.Point(710, 372);
             this.tableLayoutPanel18.Name = "tableLayoutPanel18";
@@ -1310,7 +1310,7 @@ namespace Manual.Telas
             this.tableLayoutPanel17.ColumnCount = 2;
             this.tableLayoutPanel17.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel17.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel17.Controls.Add(this.aguanao17, 0, 0);
+            this.tableLayoutPanel17.Controls.Add(this.aguanao17, 1, 0);
             this.tableLayoutPanel17.Controls.Add(this.aguasim17, 0, 0);
             this.tableLayoutPanel17.Location = new System.Drawing.Point(709, 278);
             this.tableLayoutPanel17.Name = "tableLayoutPanel17";
@@ -1393,7 +1393,7 @@ namespace Manual.Telas
             this.tableLayoutPanel11.ColumnCount = 2;
             this.tableLayoutPanel11.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel11.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel11.Controls.Add(this.aguanao16, 0, 0);
+            this.tableLayoutPanel11.Controls.Add(this.aguanao16, 1, 0);
             this.tableLayoutPanel11.Controls.Add(this.aguasim16, 0, 0);
             this.tableLayoutPanel11.Location = new System.Drawing.Point(709, 238);
             this.tableLayoutPanel11.Name = "tableLayoutPanel11";
@@ -1431,7 +1431,7 @@ namespace Manual.Telas
             this.tableLayoutPanel12.ColumnCount = 2;
             this.tableLayoutPanel12.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel12.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel12.Controls.Add(this.aguanao15, 0, 0);
+            this.tableLayoutPanel12.Controls.Add(this.aguanao15, 1, 0);
             this.tableLayoutPanel12.Controls.Add(this.aguasim15, 0, 0);
             this.tableLayoutPanel12.Location = new System.Drawing.Point(709, 196);
             this.tableLayoutPanel12.Name = "tableLayoutPanel12";
@@ -1470,7 +1470,7 @@ namespace Manual.Telas
             this.tableLayoutPanel13.ColumnCount = 2;
             this.tableLayoutPanel13.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel13.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel13.Controls.Add(this.aguanao14, 0, 0);
+            this.tableLayoutPanel13.Controls.Add(this.aguanao14, 1, 0);
             this.tableLayoutPanel13.Controls.Add(this.aguasim14, 0, 0);
             this.tableLayoutPanel13.Location = new System.Drawing.Point(709, 154);
             this.tableLayoutPanel13.Name = "tableLayoutPanel13";
@@ -1509,7 +1509,7 @@ namespace Manual.Telas
             this.tableLayoutPanel14.ColumnCount = 2;
             this.tableLayoutPanel14.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel14.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel14.Controls.Add(this.aguanao13, 0, 0);
+            this.tableLayoutPanel14.Controls.Add(this.aguanao13, 1, 0);
             this.tableLayoutPanel14.Controls.Add(this.aguasim13, 0, 0);
             this.tableLayoutPanel14.Location = new System.Drawing.Point(709, 70);
             this.tableLayoutPanel14.Name = "tableLayoutPanel14";
@@ -1566,7 +1566,7 @@ namespace Manual.Telas
             this.tableLayoutPanel16.ColumnCount = 2;
             this.tableLayoutPanel16.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel16.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel16.Controls.Add(this.aguanao11, 0, 0);
+            this.tableLayoutPanel16.Controls.Add(this.aguanao11, 1, 0);
             this.tableLayoutPanel16.Controls.Add(this.aguasim11, 0, 0);
             this.tableLayoutPanel16.Location = new System.Drawing.Point(709, 33);
             this.tableLayoutPanel16.Name = "tableLayoutPanel16";
@@ -1796,7 +1796,7 @@ namespace Manual.Telas
             this.tableLayoutPanel29.ColumnCount = 2;
             this.tableLayoutPanel29.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel29.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel29.Controls.Add(this.aguanao31, 0, 0);
+            this.tableLayoutPanel29.Controls.Add(this.aguanao31, 1, 0);
             this.tableLayoutPanel29.Controls.Add(this.aguasim31, 0, 0);
             this.tableLayoutPanel29.Location = new System.Drawing.Point(709, 468);
             this.tableLayoutPanel29.Name = "tableLayoutPanel29";
@@ -1852,7 +1852,7 @@ namespace Manual.Telas
             this.tableLayoutPanel30.ColumnCount = 2;
             this.tableLayoutPanel30.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel30.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel30.Controls.Add(this.aguanao30, 0, 0);
+            this.tableLayoutPanel30.Controls.Add(this.aguanao30, 1, 0);
             this.tableLayoutPanel30.Controls.Add(this.aguasim30, 0, 0);
             this.tableLayoutPanel30.Location = new System.Drawing.Point(709, 428);
             this.tableLayoutPanel30.Name = "tableLayoutPanel30";
@@ -1890,7 +1890,7 @@ namespace Manual.Telas
             this.tableLayoutPanel31.ColumnCount = 2;
             this.tableLayoutPanel31.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel31.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel31.Controls.Add(this.aguanao29, 0, 0);
+            this.tableLayoutPanel31.Controls.Add(this.aguanao29, 1, 0);
             this.tableLayoutPanel31.Controls.Add(this.aguasim29, 0, 0);
             this.tableLayoutPanel31.Location = new System.Drawing.Point(709, 382);
             this.tableLayoutPanel31.Name = "tableLayoutPanel31";
@@ -1992,7 +1992,7 @@ namespace Manual.Telas
             this.tableLayoutPanel20.ColumnCount = 2;
             this.tableLayoutPanel20.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel20.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel20.Controls.Add(this.aguanao25, 0, 0);
+            this.tableLayoutPanel20.Controls.Add(this.aguanao25, 1, 0);
             this.tableLayoutPanel20.Controls.Add(this.aguasim25, 0, 0);
             this.tableLayoutPanel20.Location = new System.Drawing.Point(709, 220);
             this.tableLayoutPanel20.Name = "tableLayoutPanel20";
@@ -2041,7 +2041,7 @@ namespace Manual.Telas
             this.tableLayoutPanel21.ColumnCount = 2;
             this.tableLayoutPanel21.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel21.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel21.Controls.Add(this.aguanao24, 0, 0);
+            this.tableLayoutPanel21.Controls.Add(this.aguanao24, 1, 0);
             this.tableLayoutPanel21.Controls.Add(this.aguasim24, 0, 0);
             this.tableLayoutPanel21.Location = new System.Drawing.Point(709, 183);
             this.tableLayoutPanel21.Name = "tableLayoutPanel21";
@@ -2089,7 +2089,7 @@ namespace Manual.Telas
             this.tableLayoutPanel22.ColumnCount = 2;
             this.tableLayoutPanel22.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel22.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel22.Controls.Add(this.aguanao23, 0, 0);
+            this.tableLayoutPanel22.Controls.Add(this.aguanao23, 1, 0);
             this.tableLayoutPanel22.Controls.Add(this.aguasim23, 0, 0);
             this.tableLayoutPanel22.Location = new System.Drawing.Point(709, 146);
             this.tableLayoutPanel22.Name = "tableLayoutPanel22";
@@ -2146,7 +2146,7 @@ namespace Manual.Telas
             this.tableLayoutPanel25.ColumnCount = 2;
             this.tableLayoutPanel25.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel25.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel25.Controls.Add(this.aguanao20, 0, 0);
+            this.tableLayoutPanel25.Controls.Add(this.aguanao20, 1, 0);
             this.tableLayoutPanel25.Controls.Add(this.aguasim20, 0, 0);
             this.tableLayoutPanel25.Location = new System.Drawing.Point(709, 35);
             this.tableLayoutPanel25.Name = "tableLayoutPanel25";
@@ -2184,7 +2184,7 @@ namespace Manual.Telas
             this.tableLayoutPanel23.ColumnCount = 2;
             this.tableLayoutPanel23.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel23.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel23.Controls.Add(this.aguanao22, 0, 0);
+            this.tableLayoutPanel23.Controls.Add(this.aguanao22, 1, 0);
             this.tableLayoutPanel23.Controls.Add(this.aguasim22, 0, 0);
             this.tableLayoutPanel23.Location = new System.Drawing.Point(709, 109);
             this.tableLayoutPanel23.Name = "tableLayoutPanel23";
@@ -2241,7 +2241,7 @@ namespace Manual.Telas
             this.tableLayoutPanel24.ColumnCount = 2;
             this.tableLayoutPanel24.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel24.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel24.Controls.Add(this.aguanao21, 0, 0);
+            this.tableLayoutPanel24.Controls.Add(this.aguanao21, 1, 0);
             this.tableLayoutPanel24.Controls.Add(this.aguasim21, 0, 0);
             this.tableLayoutPanel24.Location = new System.Drawing.Point(709, 72);
             this.tableLayoutPanel24.Name = "tableLayoutPanel24";
@@ -2333,7 +2333,7 @@ namespace Manual.Telas
             this.tableLayoutPanel26.ColumnCount = 2;
             this.tableLayoutPanel26.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel26.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel26.Controls.Add(this.aguanao28, 0, 0);
+            this.tableLayoutPanel26.Controls.Add(this.aguanao28, 1, 0);
             this.tableLayoutPanel26.Controls.Add(this.aguasim28, 0, 0);
             this.tableLayoutPanel26.Location = new System.Drawing.Point(543, 89);
             this.tableLayoutPanel26.Name = "tableLayoutPanel26";
@@ -2389,7 +2389,7 @@ namespace Manual.Telas
             this.tableLayoutPanel27.ColumnCount = 2;
             this.tableLayoutPanel27.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel27.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel27.Controls.Add(this.aguanao27, 0, 0);
+            this.tableLayoutPanel27.Controls.Add(this.aguanao27, 1, 0);
             this.tableLayoutPanel27.Controls.Add(this.aguasim27, 0, 0);
             this.tableLayoutPanel27.Location = new System.Drawing.Point(543, 49);
             this.tableLayoutPanel27.Name = "tableLayoutPanel27";
@@ -2427,7 +2427,7 @@ namespace Manual.Telas
             this.tableLayoutPanel28.ColumnCount = 2;
             this.tableLayoutPanel28.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel28.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel28.Controls.Add(this.aguanao26, 0, 0);
+            this.tableLayoutPanel28.Controls.Add(this.aguanao26, 1, 0);
             this.tableLayoutPanel28.Controls.Add(this.aguasim26, 0, 0);
             this.tableLayoutPanel28.Location = new System.Drawing.Point(543, 3);
             this.tableLayoutPanel28.Name = "tableLayoutPanel28";
@@ -2629,7 +2629,7 @@ namespace Manual.Telas
             this.tableLayoutPanel38.ColumnCount = 2;
             this.tableLayoutPanel38.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel38.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel38.Controls.Add(this.aguanao38, 0, 0);
+            this.tableLayoutPanel38.Controls.Add(this.aguanao38, 1, 0);
             this.tableLayoutPanel38.Controls.Add(this.aguasim38, 0, 0);
             this.tableLayoutPanel38.Location = new System.Drawing.Point(709, 352);
             this.tableLayoutPanel38.Name = "tableLayoutPanel38";
@@ -2686,7 +2686,7 @@ namespace Manual.Telas
             this.tableLayoutPanel37.ColumnCount = 2;
             this.tableLayoutPanel37.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel37.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel37.Controls.Add(this.aguanao37, 0, 0);
+            this.tableLayoutPanel37.Controls.Add(this.aguanao37, 1, 0);
             this.tableLayoutPanel37.Controls.Add(this.aguasim37, 0, 0);
             this.tableLayoutPanel37.Location = new System.Drawing.Point(709, 299);
             this.tableLayoutPanel37.Name = "tableLayoutPanel37";
@@ -2770,7 +2770,7 @@ namespace Manual.Telas
             this.tableLayoutPanel36.ColumnCount = 2;
             this.tableLayoutPanel36.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel36.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel36.Controls.Add(this.aguanao36, 0, 0);
+            this.tableLayoutPanel36.Controls.Add(this.aguanao36, 1, 0);
             this.tableLayoutPanel36.Controls.Add(this.aguasim36, 0, 0);
             this.tableLayoutPanel36.Location = new System.Drawing.Point(709, 215);
             this.tableLayoutPanel36.Name = "tableLayoutPanel36";
@@ -2827,7 +2827,7 @@ namespace Manual.Telas
             this.tableLayoutPanel35.ColumnCount = 2;
             this.tableLayoutPanel35.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel35.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel35.Controls.Add(this.aguanao35, 0, 0);
+            this.tableLayoutPanel35.Controls.Add(this.aguanao35, 1, 0);
             this.tableLayoutPanel35.Controls.Add(this.aguasim35, 0, 0);
             this.tableLayoutPanel35.Location = new System.Drawing.Point(709, 162);
             this.tableLayoutPanel35.Name = "tableLayoutPanel35";
@@ -2928,7 +2928,7 @@ namespace Manual.Telas
             this.tableLayoutPanel32.ColumnCount = 2;
             this.tableLayoutPanel32.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel32.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel32.Controls.Add(this.aguanao34, 0, 0);
+            this.tableLayoutPanel32.Controls.Add(this.aguanao34, 1, 0);
             this.tableLayoutPanel32.Controls.Add(this.aguasim34, 0, 0);
             this.tableLayoutPanel32.Location = new System.Drawing.Point(709, 122);
             this.tableLayoutPanel32.Name = "tableLayoutPanel32";
@@ -2975,7 +2975,7 @@ namespace Manual.Telas
             this.tableLayoutPanel33.ColumnCount = 2;
             this.tableLayoutPanel33.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel33.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel33.Controls.Add(this.aguanao33, 0, 0);
+            this.tableLayoutPanel33.Controls.Add(this.aguanao33, 1, 0);
             this.tableLayoutPanel33.Controls.Add(this.aguasim33, 0, 0);
             this.tableLayoutPanel33.Location = new System.Drawing.Point(709, 82);
             this.tableLayoutPanel33.Name = "tableLayoutPanel33";
@@ -3013,7 +3013,7 @@ namespace Manual.Telas
             this.tableLayoutPanel34.ColumnCount = 2;
             this.tableLayoutPanel34.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel34.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel34.Controls.Add(this.aguanao32, 0, 0);
+            this.tableLayoutPanel34.Controls.Add(this.aguanao32, 1, 0);
             this.tableLayoutPanel34.Controls.Add(this.aguasim32, 0, 0);
             this.tableLayoutPanel34.Location = new System.Drawing.Point(709, 36);
             this.tableLayoutPanel34.Name = "tableLayoutPanel34";

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Manual.Telas;
 using WizardBase;
@@ -112,6 +113,15 @@ namespace Manual.Tests
             Assert.True(Marcado(tela, "aguasim03") && Marcado(tela, "aguanao11") && Marcado(tela, "aguasim20"));
             Assert.False(Marcado(tela, "aguasim01") || Marcado(tela, "aguanao01") || Marcado(tela, "aguanao02"));
             Assert.Equal("azul", Campo<Control>(tela, "textBox1").Text);
+        }
+
+        [Fact]
+        public void ManipuladoresEPreparoMostramCadaSimSobSimECadaNaoSobNao()
+        {
+            foreach (Form tela in new Form[] { Abre<ManipuladoresTela>("botaoManipuladores"), Abre<PreparoTela>("botaoPreparo") })
+                foreach (FieldInfo nao in tela.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                    if (nao.Name.StartsWith("aguanao"))
+                        Assert.True(Campo<RadioButton>(tela, nao.Name.Replace("nao", "sim")).Left < Campo<RadioButton>(tela, nao.Name).Left, tela.Name + " " + nao.Name);
         }
 
         [Fact]
