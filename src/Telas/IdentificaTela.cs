@@ -1867,13 +1867,13 @@ namespace Manual.Telas
 				return 0;
 			}
 
-			if (aguasim02.Text == "")
+			if (aguasim02.MaskedTextProvider.AssignedEditPositionCount == 0)
 			{
 				MessageBox.Show("O campo \"CNPJ:\" deve ser preenchido!");
 				return 0;
 			}
 
-			if(aguasim03.Text=="")
+			if(aguasim03.MaskedTextProvider.AssignedEditPositionCount==0)
 			{
 				MessageBox.Show("O campo \"Telefone:\" deve ser preenchido!");
 				return 0;
@@ -1891,7 +1891,7 @@ namespace Manual.Telas
 				return 0;
 			}
 
-			if(aguasim06.Text=="")
+			if(aguasim06.MaskedTextProvider.AssignedEditPositionCount==0)
 			{
 				MessageBox.Show("O campo \"CEP:\" deve ser preenchido!");
 				return 0;

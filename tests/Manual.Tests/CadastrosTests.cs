@@ -78,12 +78,15 @@ namespace Manual.Tests
         }
 
         [Fact]
-        public void IdentificacaoSemNomeDaEscolaNaoGravaECancelarPerguntaAntesDeFechar()
+        public void IdentificacaoSemCampoObrigatorioNaoGravaECancelarPerguntaAntesDeFechar()
         {
             IdentificaTela tela = Abre<IdentificaTela>("botaoIdentificacao");
             Botao(tela, "nextButton");
             Botao(tela, "nextButton");
             Assert.Contains("Nome da Escola", UltimaMensagem);
+            Campo<Control>(tela, "aguasim01").Text = "Escola Estadual Modelo";
+            Botao(tela, "nextButton");
+            Assert.Contains("CNPJ", UltimaMensagem);
             Assert.False(File.Exists(PastaXML + "XMLEscola.xml"));
             Assert.True(tela.Visible);
 
