@@ -99,7 +99,7 @@ namespace Manual.DataXMLAcess
                             {
                                 if (pisoCozinha == "")
                                     pisoCozinha = pisoCozinha + "-Piso: " + _camposCampo[i] + " ";
-                                else pisoCozinha += _camposCampo[i];
+                                else pisoCozinha += _camposCampo[i] + " ";
                             }
 
                             if (_camposResposta[i] == "Não")
@@ -150,7 +150,7 @@ namespace Manual.DataXMLAcess
                             {
                                 if (paredesCozinha == "")
                                     paredesCozinha = paredesCozinha + "-Paredes: " + _camposCampo[i] + " ";
-                                else paredesCozinha += _camposCampo[i];
+                                else paredesCozinha += _camposCampo[i] + " ";
                             }
 
                             if (_camposResposta[i] == "Não")
@@ -193,7 +193,7 @@ namespace Manual.DataXMLAcess
                             {
                                 if (tetoCozinha == "")
                                     tetoCozinha = tetoCozinha + "-Teto: " + _camposCampo[i] + " ";
-                                else tetoCozinha += _camposCampo[i];
+                                else tetoCozinha += _camposCampo[i] + " ";
                             }
 
                             if (_camposResposta[i] == "Não")
@@ -237,7 +237,7 @@ namespace Manual.DataXMLAcess
                             {
                                 if (portasJanelasCozinha == "")
                                     portasJanelasCozinha = portasJanelasCozinha + "-Portas e Janelas: " + _camposCampo[i] + " ";
-                                else portasJanelasCozinha += _camposCampo[i];
+                                else portasJanelasCozinha += _camposCampo[i] + " ";
                             }
 
                             if (_camposResposta[i] == "Não")
@@ -295,7 +295,7 @@ namespace Manual.DataXMLAcess
                             {
                                 if (lavatoriosCozinha == "")
                                     lavatoriosCozinha = lavatoriosCozinha + "-Lavatórios: " + _camposCampo[i] + " ";
-                                else lavatoriosCozinha += _camposCampo[i];
+                                else lavatoriosCozinha += _camposCampo[i] + " ";
                             }
 
                             if (_camposResposta[i] == "Não")
@@ -313,7 +313,7 @@ namespace Manual.DataXMLAcess
                         {
                             if (lavatoriosCozinha == "")
                                 lavatoriosCozinha = lavatoriosCozinha + "-Lavatórios: " + _camposResposta[i] + " ";
-                            else lavatoriosCozinha += _camposResposta[i];
+                            else lavatoriosCozinha += _camposResposta[i] + " ";
                         }
                         break;
 
@@ -345,12 +345,10 @@ namespace Manual.DataXMLAcess
                         }
                         else if (_camposResposta[i] == "Não")
                         {
-                            // "Não" items of this group get no "-Lavatórios:" header of their own.
-                            // They are appended to whatever auxLavatoriosInadequado already holds
-                            // from items 22 and 24, so in ProvidenciasCozinha they follow those
-                            // entries.
+                            // "Não" items of this group follow those of items 22 and 24 under the
+                            // same "-Lavatórios:" header, which the first of them writes.
                             if (auxLavatoriosInadequado == "")
-                                auxLavatoriosInadequado = auxLavatoriosInadequado + _camposCampo[i] + " ";
+                                auxLavatoriosInadequado = auxLavatoriosInadequado + "\n  -Lavatórios: " + _camposCampo[i] + " ";
                             else auxLavatoriosInadequado = auxLavatoriosInadequado + _camposCampo[i] + " ";
                         }
 
@@ -367,7 +365,7 @@ namespace Manual.DataXMLAcess
                             {
                                 if (ralosCozinha == "")
                                     ralosCozinha = ralosCozinha + "-Ralos: " + _camposCampo[i] + " ";
-                                else ralosCozinha += _camposCampo[i];
+                                else ralosCozinha += _camposCampo[i] + " ";
                             }
 
                             if (_camposResposta[i] == "Não")
@@ -390,7 +388,7 @@ namespace Manual.DataXMLAcess
                             {
                                 if (caixaCozinha == "")
                                     caixaCozinha = caixaCozinha + "-Caixa de Gordura: " + _camposCampo[i] + " ";
-                                else caixaCozinha += _camposCampo[i];
+                                else caixaCozinha += _camposCampo[i] + " ";
                             }
 
                             if (_camposResposta[i] == "Não")
@@ -415,7 +413,7 @@ namespace Manual.DataXMLAcess
                             {
                                 if (iluminacaoCozinha == "")
                                     iluminacaoCozinha = iluminacaoCozinha + "-Iluminação e instalações elétricas: " + _camposCampo[i] + " ";
-                                else iluminacaoCozinha += _camposCampo[i];
+                                else iluminacaoCozinha += _camposCampo[i] + " ";
                             }
 
                             if (_camposResposta[i] == "Não")
@@ -448,7 +446,7 @@ namespace Manual.DataXMLAcess
                                 {
                                     if (ventilacaoCozinha == "")
                                         ventilacaoCozinha = ventilacaoCozinha + "-Ventilação e exaustão: " + _camposCampo[i] + " ";
-                                    else ventilacaoCozinha += _camposCampo[i];
+                                    else ventilacaoCozinha += _camposCampo[i] + " ";
                                 }
 
                                 if (_camposResposta[i] == "Não")
@@ -464,11 +462,9 @@ namespace Manual.DataXMLAcess
                             {
                                 if (_camposResposta[45] == "Sim")
                                 {
-                                    // The ventilation sentences carry no trailing space, so
-                                    // anything appended after them follows directly.
                                     if (ventilacaoCozinha == "")
-                                        ventilacaoCozinha += "-Ventilação e exaustão: A escola possui ventilação natural.";
-                                    else ventilacaoCozinha += "A escola possui ventilação natural.";
+                                        ventilacaoCozinha += "-Ventilação e exaustão: A escola possui ventilação natural. ";
+                                    else ventilacaoCozinha += "A escola possui ventilação natural. ";
                                 }
                             }
 

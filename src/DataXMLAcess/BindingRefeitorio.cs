@@ -375,7 +375,7 @@ namespace Manual.DataXMLAcess
                             {
                                 if (xLavatorioSim == 0)
                                 {
-                                    if (valueList[28] == "Sim" || valueList[29] == "Sim" || valueList[30] == "Sim" || valueList[31] == "Sim" || valueList[33] == "Sim" || valueList[34] == "Sim")
+                                    if (valueList[28] == "Sim" || valueList[29] == "Sim" || valueList[30] == "Sim" || valueList[31] == "Sim" || valueList[32] == "Sim" || valueList[33] == "Sim" || valueList[34] == "Sim")
                                     {
                                         xLavatorioSim++;
                                         if (lavatoriosRefeitorio == "")

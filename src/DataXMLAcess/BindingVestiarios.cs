@@ -62,8 +62,7 @@ namespace Manual.DataXMLAcess
             portasVestiarios = "";
             ralosVestiarios = "";
             lavatoriosVestiarios = "";
-            // Starts as a single space, not empty, unlike the other section strings.
-            providenciasVestiarios = " ";
+            providenciasVestiarios = "";
 
             
             #endregion
@@ -230,16 +229,16 @@ namespace Manual.DataXMLAcess
                                 if( i == 14)
                                 {
                                     if (status[15] == "Nulo")
-                                        paredesVestiarios += "As paredes do setor de alimentação da escola possuem revestimento em " + status[14] + ". ";
+                                        paredesVestiarios += "As paredes dos vestiários possuem revestimento em " + status[14] + ". ";
                                     else
-                                        paredesVestiarios += "As paredes do setor de alimentação da escola possuem revestimento em " + status[14] + " na cor " + status[15] + ". ";
+                                        paredesVestiarios += "As paredes dos vestiários possuem revestimento em " + status[14] + " na cor " + status[15] + ". ";
                                 }
                                 else
                                 {
                                     if(i == 15)
                                     {
                                         if(status[14] == "Nulo")
-                                        paredesVestiarios += "As paredes do setor de alimentação da escola possuem revestimento na cor " + status[15] + ". ";
+                                        paredesVestiarios += "As paredes dos vestiários possuem revestimento na cor " + status[15] + ". ";
                                     }
                                 }
                             }
@@ -453,7 +452,7 @@ namespace Manual.DataXMLAcess
                                     else if (status[i] == "Não")
                                     {
                                         if (outrasFalhasLavatoriosVestiarios != "")
-                                            outrasFalhasLavatoriosVestiarios += respostas[i] + " ";
+                                            outrasFalhasLavatoriosVestiarios += "\n  -Lavatórios: " + respostas[i] + " ";
                                         else
                                             outrasFalhasLavatoriosVestiarios += respostas[i] + " ";
                                     }
@@ -461,12 +460,12 @@ namespace Manual.DataXMLAcess
                             }
                             if(i == 38)
                             {
-                                if(status[41] != "Nulo")
+                                if(status[38] != "Nulo")
                                 {
                                     if (lavatoriosVestiarios != "")
                                         lavatoriosVestiarios += "-Lavatórios: " + status[i] + " ";
                                     else
-                                        lavatoriosVestiarios += status[i];
+                                        lavatoriosVestiarios += status[i] + " ";
                                 }
                             }
                         }

@@ -763,31 +763,38 @@ namespace Manual.DataXMLAcess
             // by the file.
             xReader.XmlResolver = null;
 
-            while (xReader.Read())
+            try
             {
-                // Whitespace between elements comes back as a Whitespace node, not Text, so
-                // indentation adds no entries. CDATA sections are not Text either and are skipped.
-                if (xReader.NodeType.Equals(XmlNodeType.Text))
+                while (xReader.Read())
                 {
-                    if (xReader.HasValue)
+                    // Whitespace between elements comes back as a Whitespace node, not Text, so
+                    // indentation adds no entries. CDATA sections are not Text either and are skipped.
+                    if (xReader.NodeType.Equals(XmlNodeType.Text))
                     {
-                        string value = xReader.Value;
-                        // Pairing with the questions relies on each question element holding
-                        // exactly one text node. An element with empty content adds a question but
-                        // no value, and every later value then lines up with the wrong question.
-                        listaValor.Add(value);
+                        if (xReader.HasValue)
+                        {
+                            string value = xReader.Value;
+                            // Pairing with the questions relies on each question element holding
+                            // exactly one text node. An element with empty content adds a question but
+                            // no value, and every later value then lines up with the wrong question.
+                            listaValor.Add(value);
+                        }
+                    }
+                    // Any element with attributes adds an entry. If it has no question attribute,
+                    // GetAttribute returns null and null is added, so that element still takes a slot.
+                    if (xReader.NodeType.Equals(XmlNodeType.Element))
+                    {
+                        if (xReader.HasAttributes)
+                        {
+                            string Question = xReader.GetAttribute("question");
+                            listaQuestion.Add(Question);
+                        }
                     }
                 }
-                // Any element with attributes adds an entry. If it has no question attribute,
-                // GetAttribute returns null and null is added, so that element still takes a slot.
-                if (xReader.NodeType.Equals(XmlNodeType.Element))
-                {
-                    if (xReader.HasAttributes)
-                    {
-                        string Question = xReader.GetAttribute("question");
-                        listaQuestion.Add(Question);
-                    }
-                }
+            }
+            finally
+            {
+                xReader.Close();
             }
         }
 
@@ -800,24 +807,31 @@ namespace Manual.DataXMLAcess
            XmlTextReader xReader = new XmlTextReader("C:\\Temp\\XMLEstruturaAgua.xml");
            xReader.XmlResolver = null;
 
-           while (xReader.Read())
+           try
            {
-               if (xReader.NodeType.Equals(XmlNodeType.Text))
+               while (xReader.Read())
                {
-                   if (xReader.HasValue)
+                   if (xReader.NodeType.Equals(XmlNodeType.Text))
                    {
-                       string value = xReader.Value;
-                       listaValor.Add(value);
+                       if (xReader.HasValue)
+                       {
+                           string value = xReader.Value;
+                           listaValor.Add(value);
+                       }
+                   }
+                   if (xReader.NodeType.Equals(XmlNodeType.Element))
+                   {
+                       if (xReader.HasAttributes)
+                       {
+                           string Question = xReader.GetAttribute("question");
+                           listaQuestion.Add(Question);
+                       }
                    }
                }
-               if (xReader.NodeType.Equals(XmlNodeType.Element))
-               {
-                   if (xReader.HasAttributes)
-                   {
-                       string Question = xReader.GetAttribute("question");
-                       listaQuestion.Add(Question);
-                   }
-               }
+           }
+           finally
+           {
+               xReader.Close();
            }
        }
     }

@@ -18,39 +18,44 @@ namespace Manual.DataXMLAcess
             // With no resolver, DTDs and external entities referenced by the file are not fetched.
             xr.XmlResolver = null;
             
-            while (xr.Read())
+            try
             {
-                string question, value;
-
-                // Only nodes of type Text count. Whitespace between tags and CDATA sections report
-                // other node types and add nothing.
-                if (xr.NodeType.Equals(XmlNodeType.Text))
+                while (xr.Read())
                 {
-                    if (xr.HasValue)
-                    {
-                        value = xr.Value;
-                        listaValor.Add(value);
+                    string question, value;
 
+                    // Only nodes of type Text count. Whitespace between tags and CDATA sections report
+                    // other node types and add nothing.
+                    if (xr.NodeType.Equals(XmlNodeType.Text))
+                    {
+                        if (xr.HasValue)
+                        {
+                            value = xr.Value;
+                            listaValor.Add(value);
+
+                        }
                     }
-                }
-                if (xr.NodeType.Equals(XmlNodeType.Element))
-                {
-                    string founded, z;
-
-                    founded = xr.Name;
-                    z = xr.Value;
-
-                    // Elements without attributes add nothing. An element whose only attributes
-                    // are other than "question" adds null, which still takes a slot.
-                    if (xr.HasAttributes)
+                    if (xr.NodeType.Equals(XmlNodeType.Element))
                     {
-                        question = xr.GetAttribute("question");
-                        listaQuestion.Add(question);
+                        string founded, z;
+
+                        founded = xr.Name;
+                        z = xr.Value;
+
+                        // Elements without attributes add nothing. An element whose only attributes
+                        // are other than "question" adds null, which still takes a slot.
+                        if (xr.HasAttributes)
+                        {
+                            question = xr.GetAttribute("question");
+                            listaQuestion.Add(question);
+                        }
                     }
                 }
             }
-
-            xr.Close();
+            finally
+            {
+                xr.Close();
+            }
         }
     }
 }

@@ -17,20 +17,26 @@ namespace Manual.DataXMLAcess
             // by the file.
             reader.XmlResolver = null;
 
-            while (reader.Read())
+            try
             {
-                // Only text nodes are kept, in document order. Attributes, CDATA and whitespace
-                // nodes are skipped, which shifts every later position.
-                if (reader.NodeType.Equals(XmlNodeType.Text))
+                while (reader.Read())
                 {
-                    if (reader.HasValue)
+                    // Only text nodes are kept, in document order. Attributes, CDATA and whitespace
+                    // nodes are skipped, which shifts every later position.
+                    if (reader.NodeType.Equals(XmlNodeType.Text))
                     {
-                        string valor = reader.Value;
-                        listaValor.Add(valor);
+                        if (reader.HasValue)
+                        {
+                            string valor = reader.Value;
+                            listaValor.Add(valor);
+                        }
                     }
                 }
-            }   
-            reader.Close();
+            }
+            finally
+            {
+                reader.Close();
+            }
         }
     }
 }

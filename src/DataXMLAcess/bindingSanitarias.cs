@@ -274,7 +274,7 @@ namespace Manual.DataXMLAcess
                         if (listaAnswer[i] == "Sim")
                         {
                             if (this.portasSanitarias == "")
-                                this.portasSanitarias += "-Portas e Janelas; " + listaValor[i] + " ";
+                                this.portasSanitarias += "-Portas e Janelas: " + listaValor[i] + " ";
                             else
                                 this.portasSanitarias += listaValor[i] + " ";
                         }

@@ -214,6 +214,22 @@ namespace Manual.Tests
         }
 
         [Fact]
+        public void LavatorioSemEquipamentoDaCozinhaVemSobOSeuTitulo()
+        {
+            Grava("secao.xml", 47, Respostas(25, "Não"));
+            Assert.Equal("Cozinha: \n  -Lavatórios: " + Questao(25) + " \n\n", new BindingCozinha(PastaXML + "secao.xml").ProvidenciasCozinha);
+        }
+
+        [Fact]
+        public void VestiariosDescrevemAsSuasParedesESoAsRespostasDadas()
+        {
+            Grava("secao.xml", 42, Respostas(0, "Sim", 14, "azulejo", 41, "Vestiário ao lado da cozinha"));
+            string descricao = new BindingVestiarios(PastaXML + "secao.xml").CamposVestiarios;
+            Assert.Contains("As paredes dos vestiários possuem revestimento em azulejo. ", descricao);
+            Assert.DoesNotContain("Nulo", descricao);
+        }
+
+        [Fact]
         public void ArmazenamentoDescreveMateriaisECoresEListaOsItensNao()
         {
             Grava("secao.xml", 24, Respostas(0, "Sim", 1, "Despensa ao lado da cozinha", 2, "Não", 4, "cerâmica", 5, "branca", 10, "bege", 16, "Não"));
