@@ -9,486 +9,412 @@ namespace Manual.Telas
 
         public PreparoTela(string path, System.Collections.Generic.List<string> listaValor)
         {
-            this.pathSafe = (path + "XMLPreparo.xml");
+            this.pathSafe = path + "XMLPreparo.xml";
             this.InitializeComponent();
             this.Hide();
-            bool flag = listaValor[1] == "Sim";
-            if (flag)
+            if (listaValor[1] == "Sim")
             {
                 this.aguasim01.Checked = true;
             }
             else
             {
-                bool flag2 = listaValor[1] == "Não";
-                if (flag2)
+                if (listaValor[1] == "Não")
                 {
                     this.aguanao01.Checked = true;
                 }
             }
-            flag = (listaValor[2] == "Sim");
-            if (flag)
+            if (listaValor[2] == "Sim")
             {
                 this.aguasim02.Checked = true;
             }
             else
             {
-                bool flag3 = listaValor[2] == "Não";
-                if (flag3)
+                if (listaValor[2] == "Não")
                 {
                     this.aguanao02.Checked = true;
                 }
             }
-            flag = (listaValor[3] == "Sim");
-            if (flag)
+            if (listaValor[3] == "Sim")
             {
                 this.aguasim03.Checked = true;
             }
             else
             {
-                bool flag4 = listaValor[3] == "Não";
-                if (flag4)
+                if (listaValor[3] == "Não")
                 {
                     this.aguanao03.Checked = true;
                 }
             }
-            flag = (listaValor[4] == "Sim");
-            if (flag)
+            if (listaValor[4] == "Sim")
             {
                 this.aguasim04.Checked = true;
             }
             else
             {
-                bool flag5 = listaValor[4] == "Não";
-                if (flag5)
+                if (listaValor[4] == "Não")
                 {
                     this.aguanao04.Checked = true;
                 }
             }
-            flag = (listaValor[7] == "Sim");
-            if (flag)
+            if (listaValor[7] == "Sim")
             {
                 this.aguasim05.Checked = true;
             }
             else
             {
-                bool flag6 = listaValor[7] == "Não";
-                if (flag6)
+                if (listaValor[7] == "Não")
                 {
                     this.aguanao05.Checked = true;
                 }
             }
-            flag = (listaValor[8] == "Sim");
-            if (flag)
+            if (listaValor[8] == "Sim")
             {
                 this.aguasim06.Checked = true;
             }
             else
             {
-                bool flag7 = listaValor[8] == "Não";
-                if (flag7)
+                if (listaValor[8] == "Não")
                 {
                     this.aguanao06.Checked = true;
                 }
             }
-            flag = (listaValor[9] == "Sim");
-            if (flag)
+            if (listaValor[9] == "Sim")
             {
                 this.aguasim07.Checked = true;
             }
             else
             {
-                bool flag8 = listaValor[9] == "Não";
-                if (flag8)
+                if (listaValor[9] == "Não")
                 {
                     this.aguanao07.Checked = true;
                 }
             }
-            flag = (listaValor[10] == "Sim");
-            if (flag)
+            if (listaValor[10] == "Sim")
             {
                 this.aguasim08.Checked = true;
             }
             else
             {
-                bool flag9 = listaValor[10] == "Não";
-                if (flag9)
+                if (listaValor[10] == "Não")
                 {
                     this.aguanao08.Checked = true;
                 }
             }
-            flag = (listaValor[11] == "Sim");
-            if (flag)
+            if (listaValor[11] == "Sim")
             {
                 this.aguasim09.Checked = true;
             }
             else
             {
-                bool flag10 = listaValor[11] == "Não";
-                if (flag10)
+                if (listaValor[11] == "Não")
                 {
                     this.aguanao09.Checked = true;
                 }
             }
-            flag = (listaValor[14] == "Sim");
-            if (flag)
+            if (listaValor[14] == "Sim")
             {
                 this.aguasim10.Checked = true;
             }
             else
             {
-                bool flag11 = listaValor[14] == "Não";
-                if (flag11)
+                if (listaValor[14] == "Não")
                 {
                     this.aguanao10.Checked = true;
                 }
             }
-            flag = (listaValor[15] == "Sim");
-            if (flag)
+            if (listaValor[15] == "Sim")
             {
                 this.aguasim11.Checked = true;
             }
             else
             {
-                bool flag12 = listaValor[15] == "Não";
-                if (flag12)
+                if (listaValor[15] == "Não")
                 {
                     this.aguanao11.Checked = true;
                 }
             }
-            flag = (listaValor[16] == "Sim");
-            if (flag)
+            if (listaValor[16] == "Sim")
             {
                 this.aguasim13.Checked = true;
             }
             else
             {
-                bool flag13 = listaValor[16] == "Não";
-                if (flag13)
+                if (listaValor[16] == "Não")
                 {
                     this.aguanao13.Checked = true;
                 }
             }
-            flag = (listaValor[21] == "Sim");
-            if (flag)
+            if (listaValor[21] == "Sim")
             {
                 this.aguasim14.Checked = true;
             }
             else
             {
-                bool flag14 = listaValor[21] == "Não";
-                if (flag14)
+                if (listaValor[21] == "Não")
                 {
                     this.aguanao14.Checked = true;
                 }
             }
-            flag = (listaValor[22] == "Sim");
-            if (flag)
+            if (listaValor[22] == "Sim")
             {
                 this.aguasim15.Checked = true;
             }
             else
             {
-                bool flag15 = listaValor[22] == "Não";
-                if (flag15)
+                if (listaValor[22] == "Não")
                 {
                     this.aguanao15.Checked = true;
                 }
             }
-            flag = (listaValor[23] == "Sim");
-            if (flag)
+            if (listaValor[23] == "Sim")
             {
                 this.aguasim16.Checked = true;
             }
             else
             {
-                bool flag16 = listaValor[23] == "Não";
-                if (flag16)
+                if (listaValor[23] == "Não")
                 {
                     this.aguanao16.Checked = true;
                 }
             }
-            flag = (listaValor[24] == "Sim");
-            if (flag)
+            if (listaValor[24] == "Sim")
             {
                 this.aguasim17.Checked = true;
             }
             else
             {
-                bool flag17 = listaValor[24] == "Não";
-                if (flag17)
+                if (listaValor[24] == "Não")
                 {
                     this.aguanao17.Checked = true;
                 }
             }
-            flag = (listaValor[25] == "Sim");
-            if (flag)
+            if (listaValor[25] == "Sim")
             {
                 this.aguasim18.Checked = true;
             }
             else
             {
-                bool flag18 = listaValor[25] == "Não";
-                if (flag18)
+                if (listaValor[25] == "Não")
                 {
                     this.aguanao18.Checked = true;
                 }
             }
-            flag = (listaValor[26] == "Sim");
-            if (flag)
+            if (listaValor[26] == "Sim")
             {
                 this.aguasim19.Checked = true;
             }
             else
             {
-                bool flag19 = listaValor[26] == "Não";
-                if (flag19)
+                if (listaValor[26] == "Não")
                 {
                     this.aguanao19.Checked = true;
                 }
             }
-            flag = (listaValor[30] == "Sim");
-            if (flag)
+            if (listaValor[30] == "Sim")
             {
                 this.aguasim20.Checked = true;
             }
             else
             {
-                bool flag20 = listaValor[30] == "Não";
-                if (flag20)
+                if (listaValor[30] == "Não")
                 {
                     this.aguanao20.Checked = true;
                 }
             }
-            flag = (listaValor[31] == "Sim");
-            if (flag)
+            if (listaValor[31] == "Sim")
             {
                 this.aguasim21.Checked = true;
             }
             else
             {
-                bool flag21 = listaValor[31] == "Não";
-                if (flag21)
+                if (listaValor[31] == "Não")
                 {
                     this.aguanao21.Checked = true;
                 }
             }
-            flag = (listaValor[32] == "Sim");
-            if (flag)
+            if (listaValor[32] == "Sim")
             {
                 this.aguasim22.Checked = true;
             }
             else
             {
-                bool flag22 = listaValor[32] == "Não";
-                if (flag22)
+                if (listaValor[32] == "Não")
                 {
                     this.aguanao22.Checked = true;
                 }
             }
-            flag = (listaValor[33] == "Sim");
-            if (flag)
+            if (listaValor[33] == "Sim")
             {
                 this.aguasim23.Checked = true;
             }
             else
             {
-                bool flag23 = listaValor[33] == "Não";
-                if (flag23)
+                if (listaValor[33] == "Não")
                 {
                     this.aguanao23.Checked = true;
                 }
             }
-            flag = (listaValor[34] == "Sim");
-            if (flag)
+            if (listaValor[34] == "Sim")
             {
                 this.aguasim24.Checked = true;
             }
             else
             {
-                bool flag24 = listaValor[34] == "Não";
-                if (flag24)
+                if (listaValor[34] == "Não")
                 {
                     this.aguanao24.Checked = true;
                 }
             }
-            flag = (listaValor[35] == "Sim");
-            if (flag)
+            if (listaValor[35] == "Sim")
             {
                 this.aguasim25.Checked = true;
             }
             else
             {
-                bool flag25 = listaValor[35] == "Não";
-                if (flag25)
+                if (listaValor[35] == "Não")
                 {
                     this.aguanao25.Checked = true;
                 }
             }
-            flag = (listaValor[36] == "Sim");
-            if (flag)
+            if (listaValor[36] == "Sim")
             {
                 this.aguasim26.Checked = true;
             }
             else
             {
-                bool flag26 = listaValor[36] == "Não";
-                if (flag26)
+                if (listaValor[36] == "Não")
                 {
                     this.aguanao26.Checked = true;
                 }
             }
-            flag = (listaValor[37] == "Sim");
-            if (flag)
+            if (listaValor[37] == "Sim")
             {
                 this.aguasim27.Checked = true;
             }
             else
             {
-                bool flag27 = listaValor[37] == "Não";
-                if (flag27)
+                if (listaValor[37] == "Não")
                 {
                     this.aguanao27.Checked = true;
                 }
             }
-            flag = (listaValor[38] == "Sim");
-            if (flag)
+            if (listaValor[38] == "Sim")
             {
                 this.aguasim28.Checked = true;
             }
             else
             {
-                bool flag28 = listaValor[38] == "Não";
-                if (flag28)
+                if (listaValor[38] == "Não")
                 {
                     this.aguanao28.Checked = true;
                 }
             }
-            flag = (listaValor[39] == "Sim");
-            if (flag)
+            if (listaValor[39] == "Sim")
             {
                 this.aguasim29.Checked = true;
             }
             else
             {
-                bool flag29 = listaValor[39] == "Não";
-                if (flag29)
+                if (listaValor[39] == "Não")
                 {
                     this.aguanao29.Checked = true;
                 }
             }
-            flag = (listaValor[40] == "Sim");
-            if (flag)
+            if (listaValor[40] == "Sim")
             {
                 this.aguasim30.Checked = true;
             }
             else
             {
-                bool flag30 = listaValor[40] == "Não";
-                if (flag30)
+                if (listaValor[40] == "Não")
                 {
                     this.aguanao30.Checked = true;
                 }
             }
-            flag = (listaValor[41] == "Sim");
-            if (flag)
+            if (listaValor[41] == "Sim")
             {
                 this.aguasim31.Checked = true;
             }
             else
             {
-                bool flag31 = listaValor[41] == "Não";
-                if (flag31)
+                if (listaValor[41] == "Não")
                 {
                     this.aguanao31.Checked = true;
                 }
             }
-            flag = (listaValor[42] == "Sim");
-            if (flag)
+            if (listaValor[42] == "Sim")
             {
                 this.aguasim32.Checked = true;
             }
             else
             {
-                bool flag32 = listaValor[42] == "Não";
-                if (flag32)
+                if (listaValor[42] == "Não")
                 {
                     this.aguanao32.Checked = true;
                 }
             }
-            flag = (listaValor[43] == "Sim");
-            if (flag)
+            if (listaValor[43] == "Sim")
             {
                 this.aguasim33.Checked = true;
             }
             else
             {
-                bool flag33 = listaValor[43] == "Não";
-                if (flag33)
+                if (listaValor[43] == "Não")
                 {
                     this.aguanao33.Checked = true;
                 }
             }
-            flag = (listaValor[44] == "Sim");
-            if (flag)
+            if (listaValor[44] == "Sim")
             {
                 this.aguasim34.Checked = true;
             }
             else
             {
-                bool flag34 = listaValor[44] == "Não";
-                if (flag34)
+                if (listaValor[44] == "Não")
                 {
                     this.aguanao34.Checked = true;
                 }
             }
-            flag = (listaValor[45] == "Sim");
-            if (flag)
+            if (listaValor[45] == "Sim")
             {
                 this.aguasim35.Checked = true;
             }
             else
             {
-                bool flag35 = listaValor[45] == "Não";
-                if (flag35)
+                if (listaValor[45] == "Não")
                 {
                     this.aguanao35.Checked = true;
                 }
             }
-            flag = (listaValor[46] == "Sim");
-            if (flag)
+            if (listaValor[46] == "Sim")
             {
                 this.aguasim36.Checked = true;
             }
             else
             {
-                bool flag36 = listaValor[46] == "Não";
-                if (flag36)
+                if (listaValor[46] == "Não")
                 {
                     this.aguanao36.Checked = true;
                 }
             }
-            flag = (listaValor[51] == "Sim");
-            if (flag)
+            if (listaValor[51] == "Sim")
             {
                 this.aguasim37.Checked = true;
             }
             else
             {
-                bool flag37 = listaValor[51] == "Não";
-                if (flag37)
+                if (listaValor[51] == "Não")
                 {
                     this.aguanao37.Checked = true;
                 }
             }
-            flag = (listaValor[52] == "Sim");
-            if (flag)
+            if (listaValor[52] == "Sim")
             {
                 this.aguasim38.Checked = true;
             }
             else
             {
-                bool flag38 = listaValor[52] == "Não";
-                if (flag38)
+                if (listaValor[52] == "Não")
                 {
                     this.aguanao38.Checked = true;
                 }
@@ -496,7 +422,7 @@ namespace Manual.Telas
         }
         public PreparoTela(string path)
         {
-            this.pathSafe = (path + "XMLPreparo.xml");
+            this.pathSafe = path + "XMLPreparo.xml";
             this.InitializeComponent();
         }
 
@@ -509,8 +435,7 @@ namespace Manual.Telas
 
         private void demoWizard_CancelButtonClick(object sender, System.EventArgs e)
         {
-            bool flag = System.Windows.Forms.MessageBox.Show("Deseja abandonar o cadastro?", System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes;
-            if (flag)
+            if (System.Windows.Forms.MessageBox.Show("Deseja abandonar o cadastro?", System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes)
             {
                 base.Close();
             }
@@ -600,15 +525,13 @@ namespace Manual.Telas
             Manual.DataXMLAcess.GravaXML gravaXML;
             System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
             list.Add("Vazio");
-            bool flag = this.aguasim01.Checked;
-            if (flag)
+            if (this.aguasim01.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao01.Checked;
-                if (flag)
+                if (this.aguanao01.Checked)
                 {
                     list.Add("Não");
                 }
@@ -617,15 +540,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim02.Checked;
-            if (flag)
+            if (this.aguasim02.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao02.Checked;
-                if (flag)
+                if (this.aguanao02.Checked)
                 {
                     list.Add("Não");
                 }
@@ -634,15 +555,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim03.Checked;
-            if (flag)
+            if (this.aguasim03.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao03.Checked;
-                if (flag)
+                if (this.aguanao03.Checked)
                 {
                     list.Add("Não");
                 }
@@ -651,8 +570,7 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim04.Checked;
-            if (flag)
+            if (this.aguasim04.Checked)
             {
                 list.Add("Sim");
                 list.Add("Sim");
@@ -660,8 +578,7 @@ namespace Manual.Telas
             }
             else
             {
-                flag = this.aguanao04.Checked;
-                if (flag)
+                if (this.aguanao04.Checked)
                 {
                     list.Add("Não");
                     list.Add("Não");
@@ -674,15 +591,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim05.Checked;
-            if (flag)
+            if (this.aguasim05.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao05.Checked;
-                if (flag)
+                if (this.aguanao05.Checked)
                 {
                     list.Add("Não");
                 }
@@ -691,15 +606,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim06.Checked;
-            if (flag)
+            if (this.aguasim06.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao06.Checked;
-                if (flag)
+                if (this.aguanao06.Checked)
                 {
                     list.Add("Não");
                 }
@@ -708,15 +621,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim07.Checked;
-            if (flag)
+            if (this.aguasim07.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao07.Checked;
-                if (flag)
+                if (this.aguanao07.Checked)
                 {
                     list.Add("Não");
                 }
@@ -725,15 +636,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim08.Checked;
-            if (flag)
+            if (this.aguasim08.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao08.Checked;
-                if (flag)
+                if (this.aguanao08.Checked)
                 {
                     list.Add("Não");
                 }
@@ -742,8 +651,7 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim09.Checked;
-            if (flag)
+            if (this.aguasim09.Checked)
             {
                 list.Add("Sim");
                 list.Add("Sim");
@@ -751,8 +659,7 @@ namespace Manual.Telas
             }
             else
             {
-                flag = this.aguanao09.Checked;
-                if (flag)
+                if (this.aguanao09.Checked)
                 {
                     list.Add("Não");
                     list.Add("Não");
@@ -765,15 +672,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim10.Checked;
-            if (flag)
+            if (this.aguasim10.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao10.Checked;
-                if (flag)
+                if (this.aguanao10.Checked)
                 {
                     list.Add("Não");
                 }
@@ -782,15 +687,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim11.Checked;
-            if (flag)
+            if (this.aguasim11.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao11.Checked;
-                if (flag)
+                if (this.aguanao11.Checked)
                 {
                     list.Add("Não");
                 }
@@ -799,8 +702,7 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim13.Checked;
-            if (flag)
+            if (this.aguasim13.Checked)
             {
                 list.Add("Sim");
                 list.Add("Sim");
@@ -810,8 +712,7 @@ namespace Manual.Telas
             }
             else
             {
-                flag = this.aguanao13.Checked;
-                if (flag)
+                if (this.aguanao13.Checked)
                 {
                     list.Add("Não");
                     list.Add("Não");
@@ -828,15 +729,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim14.Checked;
-            if (flag)
+            if (this.aguasim14.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao14.Checked;
-                if (flag)
+                if (this.aguanao14.Checked)
                 {
                     list.Add("Não");
                 }
@@ -845,15 +744,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim15.Checked;
-            if (flag)
+            if (this.aguasim15.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao15.Checked;
-                if (flag)
+                if (this.aguanao15.Checked)
                 {
                     list.Add("Não");
                 }
@@ -862,15 +759,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim16.Checked;
-            if (flag)
+            if (this.aguasim16.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao16.Checked;
-                if (flag)
+                if (this.aguanao16.Checked)
                 {
                     list.Add("Não");
                 }
@@ -879,15 +774,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim17.Checked;
-            if (flag)
+            if (this.aguasim17.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao17.Checked;
-                if (flag)
+                if (this.aguanao17.Checked)
                 {
                     list.Add("Não");
                 }
@@ -896,15 +789,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim18.Checked;
-            if (flag)
+            if (this.aguasim18.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao18.Checked;
-                if (flag)
+                if (this.aguanao18.Checked)
                 {
                     list.Add("Não");
                 }
@@ -913,8 +804,7 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim19.Checked;
-            if (flag)
+            if (this.aguasim19.Checked)
             {
                 list.Add("Sim");
                 list.Add("Sim");
@@ -923,8 +813,7 @@ namespace Manual.Telas
             }
             else
             {
-                flag = this.aguanao19.Checked;
-                if (flag)
+                if (this.aguanao19.Checked)
                 {
                     list.Add("Não");
                     list.Add("Não");
@@ -939,15 +828,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim20.Checked;
-            if (flag)
+            if (this.aguasim20.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao20.Checked;
-                if (flag)
+                if (this.aguanao20.Checked)
                 {
                     list.Add("Não");
                 }
@@ -956,15 +843,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim21.Checked;
-            if (flag)
+            if (this.aguasim21.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao21.Checked;
-                if (flag)
+                if (this.aguanao21.Checked)
                 {
                     list.Add("Não");
                 }
@@ -973,15 +858,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim22.Checked;
-            if (flag)
+            if (this.aguasim22.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao22.Checked;
-                if (flag)
+                if (this.aguanao22.Checked)
                 {
                     list.Add("Não");
                 }
@@ -990,15 +873,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim23.Checked;
-            if (flag)
+            if (this.aguasim23.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao23.Checked;
-                if (flag)
+                if (this.aguanao23.Checked)
                 {
                     list.Add("Não");
                 }
@@ -1007,15 +888,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim24.Checked;
-            if (flag)
+            if (this.aguasim24.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao24.Checked;
-                if (flag)
+                if (this.aguanao24.Checked)
                 {
                     list.Add("Não");
                 }
@@ -1024,19 +903,16 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim25.Checked;
-            if (flag)
+            if (this.aguasim25.Checked)
             {
                 list.Add("Sim");
-                flag = this.aguasim26.Checked;
-                if (flag)
+                if (this.aguasim26.Checked)
                 {
                     list.Add("Sim");
                 }
                 else
                 {
-                    flag = this.aguanao26.Checked;
-                    if (flag)
+                    if (this.aguanao26.Checked)
                     {
                         list.Add("Não");
                     }
@@ -1045,15 +921,13 @@ namespace Manual.Telas
                         list.Add("Nulo");
                     }
                 }
-                flag = this.aguasim27.Checked;
-                if (flag)
+                if (this.aguasim27.Checked)
                 {
                     list.Add("Sim");
                 }
                 else
                 {
-                    flag = this.aguanao27.Checked;
-                    if (flag)
+                    if (this.aguanao27.Checked)
                     {
                         list.Add("Não");
                     }
@@ -1062,15 +936,13 @@ namespace Manual.Telas
                         list.Add("Nulo");
                     }
                 }
-                flag = this.aguasim28.Checked;
-                if (flag)
+                if (this.aguasim28.Checked)
                 {
                     list.Add("Sim");
                 }
                 else
                 {
-                    flag = this.aguanao28.Checked;
-                    if (flag)
+                    if (this.aguanao28.Checked)
                     {
                         list.Add("Não");
                     }
@@ -1082,8 +954,7 @@ namespace Manual.Telas
             }
             else
             {
-                flag = this.aguanao25.Checked;
-                if (flag)
+                if (this.aguanao25.Checked)
                 {
                     list.Add("Não");
                     list.Add("Nulo");
@@ -1098,15 +969,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim29.Checked;
-            if (flag)
+            if (this.aguasim29.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao29.Checked;
-                if (flag)
+                if (this.aguanao29.Checked)
                 {
                     list.Add("Não");
                 }
@@ -1115,15 +984,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim30.Checked;
-            if (flag)
+            if (this.aguasim30.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao30.Checked;
-                if (flag)
+                if (this.aguanao30.Checked)
                 {
                     list.Add("Não");
                 }
@@ -1132,15 +999,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim31.Checked;
-            if (flag)
+            if (this.aguasim31.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao31.Checked;
-                if (flag)
+                if (this.aguanao31.Checked)
                 {
                     list.Add("Não");
                 }
@@ -1149,15 +1014,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim32.Checked;
-            if (flag)
+            if (this.aguasim32.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao32.Checked;
-                if (flag)
+                if (this.aguanao32.Checked)
                 {
                     list.Add("Não");
                 }
@@ -1166,15 +1029,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim33.Checked;
-            if (flag)
+            if (this.aguasim33.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao33.Checked;
-                if (flag)
+                if (this.aguanao33.Checked)
                 {
                     list.Add("Não");
                 }
@@ -1183,15 +1044,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim34.Checked;
-            if (flag)
+            if (this.aguasim34.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao34.Checked;
-                if (flag)
+                if (this.aguanao34.Checked)
                 {
                     list.Add("Não");
                 }
@@ -1200,15 +1059,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim35.Checked;
-            if (flag)
+            if (this.aguasim35.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao35.Checked;
-                if (flag)
+                if (this.aguanao35.Checked)
                 {
                     list.Add("Não");
                 }
@@ -1217,8 +1074,7 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim36.Checked;
-            if (flag)
+            if (this.aguasim36.Checked)
             {
                 list.Add("Sim");
                 list.Add("Sim");
@@ -1228,8 +1084,7 @@ namespace Manual.Telas
             }
             else
             {
-                flag = this.aguanao36.Checked;
-                if (flag)
+                if (this.aguanao36.Checked)
                 {
                     list.Add("Não");
                     list.Add("Não");
@@ -1246,15 +1101,13 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim37.Checked;
-            if (flag)
+            if (this.aguasim37.Checked)
             {
                 list.Add("Sim");
             }
             else
             {
-                flag = this.aguanao37.Checked;
-                if (flag)
+                if (this.aguanao37.Checked)
                 {
                     list.Add("Não");
                 }
@@ -1263,8 +1116,7 @@ namespace Manual.Telas
                     list.Add("Nulo");
                 }
             }
-            flag = this.aguasim38.Checked;
-            if (flag)
+            if (this.aguasim38.Checked)
             {
                 list.Add("Sim");
                 list.Add("Sim");
@@ -1276,8 +1128,7 @@ namespace Manual.Telas
             }
             else
             {
-                flag = this.aguanao38.Checked;
-                if (flag)
+                if (this.aguanao38.Checked)
                 {
                     list.Add("Não");
                     list.Add("Não");
@@ -1304,15 +1155,13 @@ namespace Manual.Telas
 
         private void aguanao25_CheckedChanged(object sender, System.EventArgs e)
         {
-            bool flag = this.aguanao25.Checked;
-            if (flag)
+            if (this.aguanao25.Checked)
             {
                 this.preparoBoxOleo.Enabled = false;
             }
             else
             {
-                flag = this.aguasim25.Checked;
-                if (flag)
+                if (this.aguasim25.Checked)
                 {
                     this.preparoBoxOleo.Enabled = true;
                 }
@@ -1321,15 +1170,13 @@ namespace Manual.Telas
 
         private void aguasim25_CheckedChanged(object sender, System.EventArgs e)
         {
-            bool flag = this.aguanao25.Checked;
-            if (flag)
+            if (this.aguanao25.Checked)
             {
                 this.preparoBoxOleo.Enabled = false;
             }
             else
             {
-                flag = this.aguasim25.Checked;
-                if (flag)
+                if (this.aguasim25.Checked)
                 {
                     this.preparoBoxOleo.Enabled = true;
                 }
