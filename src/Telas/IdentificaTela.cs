@@ -102,33 +102,33 @@ namespace Manual.Telas
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
 			this.Abastecimento = new System.Windows.Forms.Label();
 			this.Group01 = new System.Windows.Forms.GroupBox();
-			this.aguasim06 = new System.Windows.Forms.MaskedTextBox();
-			this.aguasim02 = new System.Windows.Forms.MaskedTextBox();
-			this.aguasim03 = new System.Windows.Forms.MaskedTextBox();
-			this.aguasim12 = new System.Windows.Forms.TextBox();
+			this.cep = new System.Windows.Forms.MaskedTextBox();
+			this.cnpj = new System.Windows.Forms.MaskedTextBox();
+			this.telefone = new System.Windows.Forms.MaskedTextBox();
+			this.viceDirecao = new System.Windows.Forms.TextBox();
 			this.label12 = new System.Windows.Forms.Label();
-			this.aguasim11 = new System.Windows.Forms.TextBox();
+			this.direcao = new System.Windows.Forms.TextBox();
 			this.label11 = new System.Windows.Forms.Label();
-			this.aguasim10 = new System.Windows.Forms.TextBox();
+			this.formacao = new System.Windows.Forms.TextBox();
 			this.label9 = new System.Windows.Forms.Label();
-			this.aguasim09 = new System.Windows.Forms.TextBox();
+			this.responsavelTecnico = new System.Windows.Forms.TextBox();
 			this.label10 = new System.Windows.Forms.Label();
-			this.aguasim08 = new System.Windows.Forms.TextBox();
+			this.estado = new System.Windows.Forms.TextBox();
 			this.label7 = new System.Windows.Forms.Label();
-			this.aguasim07 = new System.Windows.Forms.TextBox();
+			this.municipio = new System.Windows.Forms.TextBox();
 			this.label8 = new System.Windows.Forms.Label();
 			this.label5 = new System.Windows.Forms.Label();
-			this.aguasim05 = new System.Windows.Forms.TextBox();
+			this.bairro = new System.Windows.Forms.TextBox();
 			this.label6 = new System.Windows.Forms.Label();
-			this.aguasim04 = new System.Windows.Forms.TextBox();
+			this.endereco = new System.Windows.Forms.TextBox();
 			this.label4 = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
 			this.label2 = new System.Windows.Forms.Label();
-			this.aguasim01 = new System.Windows.Forms.TextBox();
+			this.nomeEscola = new System.Windows.Forms.TextBox();
 			this.label1 = new System.Windows.Forms.Label();
 			this.Group02 = new System.Windows.Forms.GroupBox();
-			this.aguasim14 = new System.Windows.Forms.MaskedTextBox();
-			this.aguasim13 = new System.Windows.Forms.MaskedTextBox();
+			this.fimHorario = new System.Windows.Forms.MaskedTextBox();
+			this.inicioHorario = new System.Windows.Forms.MaskedTextBox();
 			this.label13 = new System.Windows.Forms.Label();
 			this.label15 = new System.Windows.Forms.Label();
 			this.label14 = new System.Windows.Forms.Label();
@@ -782,29 +782,29 @@ namespace Manual.Telas
 			// 
 			// Group01
 			// 
-			this.Group01.Controls.Add(this.aguasim06);
-			this.Group01.Controls.Add(this.aguasim02);
-			this.Group01.Controls.Add(this.aguasim03);
-			this.Group01.Controls.Add(this.aguasim12);
+			this.Group01.Controls.Add(this.cep);
+			this.Group01.Controls.Add(this.cnpj);
+			this.Group01.Controls.Add(this.telefone);
+			this.Group01.Controls.Add(this.viceDirecao);
 			this.Group01.Controls.Add(this.label12);
-			this.Group01.Controls.Add(this.aguasim11);
+			this.Group01.Controls.Add(this.direcao);
 			this.Group01.Controls.Add(this.label11);
-			this.Group01.Controls.Add(this.aguasim10);
+			this.Group01.Controls.Add(this.formacao);
 			this.Group01.Controls.Add(this.label9);
-			this.Group01.Controls.Add(this.aguasim09);
+			this.Group01.Controls.Add(this.responsavelTecnico);
 			this.Group01.Controls.Add(this.label10);
-			this.Group01.Controls.Add(this.aguasim08);
+			this.Group01.Controls.Add(this.estado);
 			this.Group01.Controls.Add(this.label7);
-			this.Group01.Controls.Add(this.aguasim07);
+			this.Group01.Controls.Add(this.municipio);
 			this.Group01.Controls.Add(this.label8);
 			this.Group01.Controls.Add(this.label5);
-			this.Group01.Controls.Add(this.aguasim05);
+			this.Group01.Controls.Add(this.bairro);
 			this.Group01.Controls.Add(this.label6);
-			this.Group01.Controls.Add(this.aguasim04);
+			this.Group01.Controls.Add(this.endereco);
 			this.Group01.Controls.Add(this.label4);
 			this.Group01.Controls.Add(this.label3);
 			this.Group01.Controls.Add(this.label2);
-			this.Group01.Controls.Add(this.aguasim01);
+			this.Group01.Controls.Add(this.nomeEscola);
 			this.Group01.Controls.Add(this.label1);
 			this.Group01.Location = new System.Drawing.Point(167, 40);
 			this.Group01.Name = "Group01";
@@ -813,37 +813,37 @@ namespace Manual.Telas
 			this.Group01.TabStop = false;
 			this.Group01.Text = "Dados da Escola";
 			// 
-			// aguasim06
+			// cep
 			// 
-			this.aguasim06.Location = new System.Drawing.Point(483, 92);
-			this.aguasim06.Mask = "00.000-000";
-			this.aguasim06.Name = "aguasim06";
-			this.aguasim06.Size = new System.Drawing.Size(125, 20);
-			this.aguasim06.TabIndex = 60;
+			this.cep.Location = new System.Drawing.Point(483, 92);
+			this.cep.Mask = "00.000-000";
+			this.cep.Name = "cep";
+			this.cep.Size = new System.Drawing.Size(125, 20);
+			this.cep.TabIndex = 60;
 			// 
-			// aguasim02
+			// cnpj
 			// 
-			this.aguasim02.Location = new System.Drawing.Point(143, 46);
-			this.aguasim02.Mask = "00. 000.000/0000-00";
-			this.aguasim02.Name = "aguasim02";
-			this.aguasim02.RejectInputOnFirstFailure = true;
-			this.aguasim02.Size = new System.Drawing.Size(178, 20);
-			this.aguasim02.TabIndex = 36;
+			this.cnpj.Location = new System.Drawing.Point(143, 46);
+			this.cnpj.Mask = "00. 000.000/0000-00";
+			this.cnpj.Name = "cnpj";
+			this.cnpj.RejectInputOnFirstFailure = true;
+			this.cnpj.Size = new System.Drawing.Size(178, 20);
+			this.cnpj.TabIndex = 36;
 			// 
-			// aguasim03
+			// telefone
 			// 
-			this.aguasim03.Location = new System.Drawing.Point(483, 44);
-			this.aguasim03.Mask = "(99) 0000-0000";
-			this.aguasim03.Name = "aguasim03";
-			this.aguasim03.Size = new System.Drawing.Size(125, 20);
-			this.aguasim03.TabIndex = 59;
+			this.telefone.Location = new System.Drawing.Point(483, 44);
+			this.telefone.Mask = "(99) 0000-0000";
+			this.telefone.Name = "telefone";
+			this.telefone.Size = new System.Drawing.Size(125, 20);
+			this.telefone.TabIndex = 59;
 			// 
-			// aguasim12
+			// viceDirecao
 			// 
-			this.aguasim12.Location = new System.Drawing.Point(145, 186);
-			this.aguasim12.Name = "aguasim12";
-			this.aguasim12.Size = new System.Drawing.Size(298, 20);
-			this.aguasim12.TabIndex = 58;
+			this.viceDirecao.Location = new System.Drawing.Point(145, 186);
+			this.viceDirecao.Name = "viceDirecao";
+			this.viceDirecao.Size = new System.Drawing.Size(298, 20);
+			this.viceDirecao.TabIndex = 58;
 			// 
 			// label12
 			// 
@@ -854,12 +854,12 @@ namespace Manual.Telas
 			this.label12.TabIndex = 57;
 			this.label12.Text = "Vice-Direção da Escola:";
 			// 
-			// aguasim11
+			// direcao
 			// 
-			this.aguasim11.Location = new System.Drawing.Point(144, 163);
-			this.aguasim11.Name = "aguasim11";
-			this.aguasim11.Size = new System.Drawing.Size(299, 20);
-			this.aguasim11.TabIndex = 56;
+			this.direcao.Location = new System.Drawing.Point(144, 163);
+			this.direcao.Name = "direcao";
+			this.direcao.Size = new System.Drawing.Size(299, 20);
+			this.direcao.TabIndex = 56;
 			// 
 			// label11
 			// 
@@ -870,12 +870,12 @@ namespace Manual.Telas
 			this.label11.TabIndex = 55;
 			this.label11.Text = "Direção da Escola:";
 			// 
-			// aguasim10
+			// formacao
 			// 
-			this.aguasim10.Location = new System.Drawing.Point(482, 140);
-			this.aguasim10.Name = "aguasim10";
-			this.aguasim10.Size = new System.Drawing.Size(129, 20);
-			this.aguasim10.TabIndex = 54;
+			this.formacao.Location = new System.Drawing.Point(482, 140);
+			this.formacao.Name = "formacao";
+			this.formacao.Size = new System.Drawing.Size(129, 20);
+			this.formacao.TabIndex = 54;
 			// 
 			// label9
 			// 
@@ -886,12 +886,12 @@ namespace Manual.Telas
 			this.label9.TabIndex = 53;
 			this.label9.Text = "Formação:";
 			// 
-			// aguasim09
+			// responsavelTecnico
 			// 
-			this.aguasim09.Location = new System.Drawing.Point(145, 140);
-			this.aguasim09.Name = "aguasim09";
-			this.aguasim09.Size = new System.Drawing.Size(178, 20);
-			this.aguasim09.TabIndex = 52;
+			this.responsavelTecnico.Location = new System.Drawing.Point(145, 140);
+			this.responsavelTecnico.Name = "responsavelTecnico";
+			this.responsavelTecnico.Size = new System.Drawing.Size(178, 20);
+			this.responsavelTecnico.TabIndex = 52;
 			// 
 			// label10
 			// 
@@ -902,12 +902,12 @@ namespace Manual.Telas
 			this.label10.TabIndex = 51;
 			this.label10.Text = "Responsável Técnico:";
 			// 
-			// aguasim08
+			// estado
 			// 
-			this.aguasim08.Location = new System.Drawing.Point(483, 117);
-			this.aguasim08.Name = "aguasim08";
-			this.aguasim08.Size = new System.Drawing.Size(127, 20);
-			this.aguasim08.TabIndex = 50;
+			this.estado.Location = new System.Drawing.Point(483, 117);
+			this.estado.Name = "estado";
+			this.estado.Size = new System.Drawing.Size(127, 20);
+			this.estado.TabIndex = 50;
 			// 
 			// label7
 			// 
@@ -918,12 +918,12 @@ namespace Manual.Telas
 			this.label7.TabIndex = 49;
 			this.label7.Text = "UF:";
 			// 
-			// aguasim07
+			// municipio
 			// 
-			this.aguasim07.Location = new System.Drawing.Point(145, 117);
-			this.aguasim07.Name = "aguasim07";
-			this.aguasim07.Size = new System.Drawing.Size(178, 20);
-			this.aguasim07.TabIndex = 48;
+			this.municipio.Location = new System.Drawing.Point(145, 117);
+			this.municipio.Name = "municipio";
+			this.municipio.Size = new System.Drawing.Size(178, 20);
+			this.municipio.TabIndex = 48;
 			// 
 			// label8
 			// 
@@ -943,12 +943,12 @@ namespace Manual.Telas
 			this.label5.TabIndex = 45;
 			this.label5.Text = "CEP:";
 			// 
-			// aguasim05
+			// bairro
 			// 
-			this.aguasim05.Location = new System.Drawing.Point(144, 93);
-			this.aguasim05.Name = "aguasim05";
-			this.aguasim05.Size = new System.Drawing.Size(179, 20);
-			this.aguasim05.TabIndex = 44;
+			this.bairro.Location = new System.Drawing.Point(144, 93);
+			this.bairro.Name = "bairro";
+			this.bairro.Size = new System.Drawing.Size(179, 20);
+			this.bairro.TabIndex = 44;
 			// 
 			// label6
 			// 
@@ -959,12 +959,12 @@ namespace Manual.Telas
 			this.label6.TabIndex = 43;
 			this.label6.Text = "Bairro:";
 			// 
-			// aguasim04
+			// endereco
 			// 
-			this.aguasim04.Location = new System.Drawing.Point(144, 70);
-			this.aguasim04.Name = "aguasim04";
-			this.aguasim04.Size = new System.Drawing.Size(299, 20);
-			this.aguasim04.TabIndex = 42;
+			this.endereco.Location = new System.Drawing.Point(144, 70);
+			this.endereco.Name = "endereco";
+			this.endereco.Size = new System.Drawing.Size(299, 20);
+			this.endereco.TabIndex = 42;
 			// 
 			// label4
 			// 
@@ -993,12 +993,12 @@ namespace Manual.Telas
 			this.label2.TabIndex = 37;
 			this.label2.Text = "CNPJ:";
 			// 
-			// aguasim01
+			// nomeEscola
 			// 
-			this.aguasim01.Location = new System.Drawing.Point(144, 23);
-			this.aguasim01.Name = "aguasim01";
-			this.aguasim01.Size = new System.Drawing.Size(299, 20);
-			this.aguasim01.TabIndex = 36;
+			this.nomeEscola.Location = new System.Drawing.Point(144, 23);
+			this.nomeEscola.Name = "nomeEscola";
+			this.nomeEscola.Size = new System.Drawing.Size(299, 20);
+			this.nomeEscola.TabIndex = 36;
 			// 
 			// label1
 			// 
@@ -1011,8 +1011,8 @@ namespace Manual.Telas
 			// 
 			// Group02
 			// 
-			this.Group02.Controls.Add(this.aguasim14);
-			this.Group02.Controls.Add(this.aguasim13);
+			this.Group02.Controls.Add(this.fimHorario);
+			this.Group02.Controls.Add(this.inicioHorario);
 			this.Group02.Controls.Add(this.label13);
 			this.Group02.Controls.Add(this.label15);
 			this.Group02.Controls.Add(this.label14);
@@ -1023,23 +1023,23 @@ namespace Manual.Telas
 			this.Group02.TabStop = false;
 			this.Group02.Text = "Horário de Funcionamento";
 			// 
-			// aguasim14
+			// fimHorario
 			// 
-			this.aguasim14.Location = new System.Drawing.Point(521, 24);
-			this.aguasim14.Mask = "90:00";
-			this.aguasim14.Name = "aguasim14";
-			this.aguasim14.Size = new System.Drawing.Size(90, 20);
-			this.aguasim14.TabIndex = 37;
-			this.aguasim14.ValidatingType = typeof(System.DateTime);
+			this.fimHorario.Location = new System.Drawing.Point(521, 24);
+			this.fimHorario.Mask = "90:00";
+			this.fimHorario.Name = "fimHorario";
+			this.fimHorario.Size = new System.Drawing.Size(90, 20);
+			this.fimHorario.TabIndex = 37;
+			this.fimHorario.ValidatingType = typeof(System.DateTime);
 			// 
-			// aguasim13
+			// inicioHorario
 			// 
-			this.aguasim13.Location = new System.Drawing.Point(353, 25);
-			this.aguasim13.Mask = "90:00";
-			this.aguasim13.Name = "aguasim13";
-			this.aguasim13.Size = new System.Drawing.Size(90, 20);
-			this.aguasim13.TabIndex = 36;
-			this.aguasim13.ValidatingType = typeof(System.DateTime);
+			this.inicioHorario.Location = new System.Drawing.Point(353, 25);
+			this.inicioHorario.Mask = "90:00";
+			this.inicioHorario.Name = "inicioHorario";
+			this.inicioHorario.Size = new System.Drawing.Size(90, 20);
+			this.inicioHorario.TabIndex = 36;
+			this.inicioHorario.ValidatingType = typeof(System.DateTime);
 			// 
 			// label13
 			// 
@@ -1462,7 +1462,7 @@ namespace Manual.Telas
 		private System.Windows.Forms.MaskedTextBox media4;
 		private System.Windows.Forms.MaskedTextBox media9;
 		private System.Windows.Forms.MaskedTextBox media3;
-		private System.Windows.Forms.MaskedTextBox aguasim03;
+		private System.Windows.Forms.MaskedTextBox telefone;
 		private System.Windows.Forms.MaskedTextBox media8;
 		private System.Windows.Forms.MaskedTextBox media2;
 		private System.Windows.Forms.MaskedTextBox media7;
@@ -1515,30 +1515,30 @@ namespace Manual.Telas
 		private System.Windows.Forms.PictureBox pictureBox1;
 		private System.Windows.Forms.Label Abastecimento;
 		private System.Windows.Forms.GroupBox Group01;
-		private System.Windows.Forms.MaskedTextBox aguasim02;
-		private System.Windows.Forms.TextBox aguasim12;
+		private System.Windows.Forms.MaskedTextBox cnpj;
+		private System.Windows.Forms.TextBox viceDirecao;
 		private System.Windows.Forms.Label label12;
-		private System.Windows.Forms.TextBox aguasim11;
+		private System.Windows.Forms.TextBox direcao;
 		private System.Windows.Forms.Label label11;
-		private System.Windows.Forms.TextBox aguasim10;
+		private System.Windows.Forms.TextBox formacao;
 		private System.Windows.Forms.Label label9;
-		private System.Windows.Forms.TextBox aguasim09;
+		private System.Windows.Forms.TextBox responsavelTecnico;
 		private System.Windows.Forms.Label label10;
-		private System.Windows.Forms.TextBox aguasim08;
+		private System.Windows.Forms.TextBox estado;
 		private System.Windows.Forms.Label label7;
-		private System.Windows.Forms.TextBox aguasim07;
+		private System.Windows.Forms.TextBox municipio;
 		private System.Windows.Forms.Label label8;
 		private System.Windows.Forms.Label label5;
-		private System.Windows.Forms.TextBox aguasim05;
+		private System.Windows.Forms.TextBox bairro;
 		private System.Windows.Forms.Label label6;
-		private System.Windows.Forms.TextBox aguasim04;
+		private System.Windows.Forms.TextBox endereco;
 		private System.Windows.Forms.Label label4;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label2;
-		public System.Windows.Forms.TextBox aguasim01;
+		public System.Windows.Forms.TextBox nomeEscola;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.GroupBox Group02;
-		private System.Windows.Forms.MaskedTextBox aguasim06;
+		private System.Windows.Forms.MaskedTextBox cep;
 		private System.Windows.Forms.Label label13;
 		private System.Windows.Forms.Label label15;
 		private System.Windows.Forms.Label label14;
@@ -1546,8 +1546,8 @@ namespace Manual.Telas
 		private WizardBase.WizardControl wizardControl1;
 		private System.Windows.Forms.MaskedTextBox media12;
 		private System.Windows.Forms.MaskedTextBox media6;
-		private System.Windows.Forms.MaskedTextBox aguasim13;
-		private System.Windows.Forms.MaskedTextBox aguasim14;
+		private System.Windows.Forms.MaskedTextBox inicioHorario;
+		private System.Windows.Forms.MaskedTextBox fimHorario;
 		private System.Windows.Forms.GroupBox groupBox2;
 		private System.Windows.Forms.TextBox refeitOutros;
 		private System.Windows.Forms.Label label25;
@@ -1594,59 +1594,59 @@ namespace Manual.Telas
 			this.Hide();
 
 			#region Nome da Escola
-				aguasim01.Text=listaValor[0].ToString();
+				nomeEscola.Text=listaValor[0].ToString();
 			#endregion
 
 			#region CNPJ
-			aguasim02.Text = listaValor[1].ToString();
+			cnpj.Text = listaValor[1].ToString();
 			#endregion
 
 			#region Telefone
-			aguasim03.Text = listaValor[2].ToString();
+			telefone.Text = listaValor[2].ToString();
 			#endregion
 
 			#region Endereco
-			aguasim04.Text = listaValor[3].ToString();
+			endereco.Text = listaValor[3].ToString();
 			#endregion
 
 			#region Bairro
-			aguasim05.Text = listaValor[4].ToString();
+			bairro.Text = listaValor[4].ToString();
 			#endregion
 
 			#region CEP
-			aguasim06.Text = listaValor[5].ToString();
+			cep.Text = listaValor[5].ToString();
 			#endregion
 
 			#region Municipio
-			aguasim07.Text = listaValor[6].ToString();
+			municipio.Text = listaValor[6].ToString();
 			#endregion
 
 			#region Estado
-			aguasim08.Text = listaValor[7].ToString();
+			estado.Text = listaValor[7].ToString();
 			#endregion
 
 			#region Responsavel Tecnico
-			aguasim09.Text = listaValor[8].ToString();
+			responsavelTecnico.Text = listaValor[8].ToString();
 			#endregion
 
 			#region Formacao
-			aguasim10.Text = listaValor[9].ToString();
+			formacao.Text = listaValor[9].ToString();
 			#endregion
 
 			#region Direcao da Escola
-			aguasim11.Text = listaValor[10].ToString();
+			direcao.Text = listaValor[10].ToString();
 			#endregion
 
 			#region Vice Direcao da Escola
-			aguasim12.Text = listaValor[11].ToString();
+			viceDirecao.Text = listaValor[11].ToString();
 			#endregion
 
 			#region Inicio Horario
-			aguasim13.Text = listaValor[12].ToString();
+			inicioHorario.Text = listaValor[12].ToString();
 			#endregion
 
 			#region Fim Horario
-			aguasim14.Text = listaValor[13].ToString();
+			fimHorario.Text = listaValor[13].ToString();
 			#endregion
 
 			#region Clientela01
@@ -1861,73 +1861,73 @@ namespace Manual.Telas
 		/// </summary>
 		private int Verifica()
 		{
-			if(aguasim01.Text=="")
+			if(nomeEscola.Text=="")
 			{
 				MessageBox.Show("O campo \"Nome da Escola:\" deve ser preenchido!");
 				return 0;
 			}
 
-			if (aguasim02.MaskedTextProvider.AssignedEditPositionCount == 0)
+			if (cnpj.MaskedTextProvider.AssignedEditPositionCount == 0)
 			{
 				MessageBox.Show("O campo \"CNPJ:\" deve ser preenchido!");
 				return 0;
 			}
 
-			if(aguasim03.MaskedTextProvider.AssignedEditPositionCount==0)
+			if(telefone.MaskedTextProvider.AssignedEditPositionCount==0)
 			{
 				MessageBox.Show("O campo \"Telefone:\" deve ser preenchido!");
 				return 0;
 			}
 
-			if(aguasim04.Text=="")
+			if(endereco.Text=="")
 			{
 				MessageBox.Show("O campo \"Endereço:\" deve ser preenchido!");
 				return 0;
 			}
 
-			if(aguasim05.Text=="")
+			if(bairro.Text=="")
 			{
 				MessageBox.Show("O campo \"Bairro:\" deve ser preenchido!");
 				return 0;
 			}
 
-			if(aguasim06.MaskedTextProvider.AssignedEditPositionCount==0)
+			if(cep.MaskedTextProvider.AssignedEditPositionCount==0)
 			{
 				MessageBox.Show("O campo \"CEP:\" deve ser preenchido!");
 				return 0;
 			}
 
-			if(aguasim07.Text=="")
+			if(municipio.Text=="")
 			{
 				MessageBox.Show("O campo \"Município\" deve ser preenchido!");
 				return 0;
 			}
 
-			if(aguasim08.Text=="")
+			if(estado.Text=="")
 			{
 				MessageBox.Show("O campo \"UF:\" deve ser preenchido!");
 				return 0;
 			}
 
-			if(aguasim09.Text=="")
+			if(responsavelTecnico.Text=="")
 			{
 				MessageBox.Show("O campo \"Responsável Técnico\" deve ser preenchido!");
 				return 0;
 			}
 
-			if(aguasim10.Text=="")
+			if(formacao.Text=="")
 			{
 				MessageBox.Show("O campo \"Formação:\" deve ser preenchido!");
 				return 0;
 			}
 
-			if(aguasim11.Text=="")
+			if(direcao.Text=="")
 			{
 				MessageBox.Show("O campo \"Direção da Escola:\" deve ser preenchido!");
 				return 0;
 			}
 
-			if(aguasim12.Text=="")
+			if(viceDirecao.Text=="")
 			{
 				MessageBox.Show("O campo \"Vice-Direção da Escola:\" deve ser preenchido!");
 				return 0;
@@ -1936,13 +1936,13 @@ namespace Manual.Telas
 			// A blank time box is detected by the text "  :", the mask's literal colon with its
 			// unfilled digit places, not by an empty string. A partly typed time such as "7 :3" is
 			// not rejected.
-			if(aguasim13.Text=="  :")
+			if(inicioHorario.Text=="  :")
 			{
 				MessageBox.Show("O campo em horário de funcionamento escola \"Início:\" deve ser preenchido!");
 				return 0;
 			}
 
-			if(aguasim14.Text=="  :")
+			if(fimHorario.Text=="  :")
 			{
 				MessageBox.Show("O campo em horário de funcionamento escola \"Término:\" deve ser preenchido!");
 				return 0;
@@ -2050,20 +2050,20 @@ namespace Manual.Telas
 			if (Verifica() == 1)
 			{
 				fechar = 1;
-				listaValor.Add(aguasim01.Text.ToString());
-				listaValor.Add(aguasim02.Text.ToString());
-				listaValor.Add(aguasim03.Text.ToString());
-				listaValor.Add(aguasim04.Text.ToString());
-				listaValor.Add(aguasim05.Text.ToString());
-				listaValor.Add(aguasim06.Text.ToString());
-				listaValor.Add(aguasim07.Text.ToString());
-				listaValor.Add(aguasim08.Text.ToString());
-				listaValor.Add(aguasim09.Text.ToString());
-				listaValor.Add(aguasim10.Text.ToString());
-				listaValor.Add(aguasim11.Text.ToString());
-				listaValor.Add(aguasim12.Text.ToString());
-				listaValor.Add(aguasim13.Text.ToString());
-				listaValor.Add(aguasim14.Text.ToString());
+				listaValor.Add(nomeEscola.Text.ToString());
+				listaValor.Add(cnpj.Text.ToString());
+				listaValor.Add(telefone.Text.ToString());
+				listaValor.Add(endereco.Text.ToString());
+				listaValor.Add(bairro.Text.ToString());
+				listaValor.Add(cep.Text.ToString());
+				listaValor.Add(municipio.Text.ToString());
+				listaValor.Add(estado.Text.ToString());
+				listaValor.Add(responsavelTecnico.Text.ToString());
+				listaValor.Add(formacao.Text.ToString());
+				listaValor.Add(direcao.Text.ToString());
+				listaValor.Add(viceDirecao.Text.ToString());
+				listaValor.Add(inicioHorario.Text.ToString());
+				listaValor.Add(fimHorario.Text.ToString());
 				if(clientela1.Checked)
 					listaValor.Add("Sim");
 				else

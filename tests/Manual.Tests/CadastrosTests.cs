@@ -32,15 +32,16 @@ namespace Manual.Tests
         public void IdentificacaoGravaEReabreComAsRespostas()
         {
             IdentificaTela tela = Abre<IdentificaTela>("botaoIdentificacao");
+            string[] nomes = { "nomeEscola", "cnpj", "telefone", "endereco", "bairro", "cep", "municipio", "estado", "responsavelTecnico", "formacao", "direcao", "viceDirecao" };
             string[] textos = { "Escola Estadual Modelo", "", "", "Rua das Flores, 10", "Centro", "", "Campinas", "SP", "Ana Souza", "Nutricionista", "Carlos Lima", "Beatriz Reis" };
             for (int i = 0; i < textos.Length; i++)
                 if (textos[i] != "")
-                    Campo<Control>(tela, "aguasim" + (i + 1).ToString("00")).Text = textos[i];
-            Campo<Control>(tela, "aguasim02").Text = "12345678000190";
-            Campo<Control>(tela, "aguasim03").Text = "1932345678";
-            Campo<Control>(tela, "aguasim06").Text = "13010000";
-            Campo<Control>(tela, "aguasim13").Text = "0730";
-            Campo<Control>(tela, "aguasim14").Text = "1730";
+                    Campo<Control>(tela, nomes[i]).Text = textos[i];
+            Campo<Control>(tela, "cnpj").Text = "12345678000190";
+            Campo<Control>(tela, "telefone").Text = "1932345678";
+            Campo<Control>(tela, "cep").Text = "13010000";
+            Campo<Control>(tela, "inicioHorario").Text = "0730";
+            Campo<Control>(tela, "fimHorario").Text = "1730";
             Campo<CheckBox>(tela, "clientela1").Checked = true;
             Campo<CheckBox>(tela, "clientela5").Checked = true;
             Campo<CheckBox>(tela, "clientela10").Checked = true;
@@ -50,7 +51,7 @@ namespace Manual.Tests
             Campo<Control>(tela, "ini6").Text = "2000";
             Campo<Control>(tela, "fim6").Text = "2030";
             Campo<Control>(tela, "media3").Text = "350";
-            string[] campos = { "aguasim02", "aguasim03", "aguasim06", "aguasim13", "aguasim14", "ini3", "fim3", "ini6", "fim6", "media3" };
+            string[] campos = { "cnpj", "telefone", "cep", "inicioHorario", "fimHorario", "ini3", "fim3", "ini6", "fim6", "media3" };
             string[] esperados = new string[campos.Length];
             for (int i = 0; i < campos.Length; i++)
                 esperados[i] = Campo<Control>(tela, campos[i]).Text;
@@ -64,7 +65,7 @@ namespace Manual.Tests
             tela = Abre<IdentificaTela>("botaoIdentificacao");
             for (int i = 0; i < textos.Length; i++)
                 if (textos[i] != "")
-                    Assert.Equal(textos[i], Campo<Control>(tela, "aguasim" + (i + 1).ToString("00")).Text);
+                    Assert.Equal(textos[i], Campo<Control>(tela, nomes[i]).Text);
             for (int i = 0; i < campos.Length; i++)
                 Assert.Equal(esperados[i], Campo<Control>(tela, campos[i]).Text);
             Assert.True(Campo<CheckBox>(tela, "clientela1").Checked);
@@ -84,7 +85,7 @@ namespace Manual.Tests
             Botao(tela, "nextButton");
             Botao(tela, "nextButton");
             Assert.Contains("Nome da Escola", UltimaMensagem);
-            Campo<Control>(tela, "aguasim01").Text = "Escola Estadual Modelo";
+            Campo<Control>(tela, "nomeEscola").Text = "Escola Estadual Modelo";
             Botao(tela, "nextButton");
             Assert.Contains("CNPJ", UltimaMensagem);
             Assert.False(File.Exists(PastaXML + "XMLEscola.xml"));
