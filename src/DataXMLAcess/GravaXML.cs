@@ -33,7 +33,7 @@ namespace Manual.DataXMLAcess
                 {
                     foreach (XmlNode n2 in n.ChildNodes)
                     {
-                        n2.Value = listaValue[j].ToString();
+                        n2.Value = listaValue[j];
                     }
                     j++;
                 }

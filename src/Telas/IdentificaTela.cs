@@ -1594,59 +1594,59 @@ namespace Manual.Telas
 			this.Hide();
 
 			#region Nome da Escola
-				nomeEscola.Text=listaValor[0].ToString();
+				nomeEscola.Text=listaValor[0];
 			#endregion
 
 			#region CNPJ
-			cnpj.Text = listaValor[1].ToString();
+			cnpj.Text = listaValor[1];
 			#endregion
 
 			#region Telefone
-			telefone.Text = listaValor[2].ToString();
+			telefone.Text = listaValor[2];
 			#endregion
 
 			#region Endereco
-			endereco.Text = listaValor[3].ToString();
+			endereco.Text = listaValor[3];
 			#endregion
 
 			#region Bairro
-			bairro.Text = listaValor[4].ToString();
+			bairro.Text = listaValor[4];
 			#endregion
 
 			#region CEP
-			cep.Text = listaValor[5].ToString();
+			cep.Text = listaValor[5];
 			#endregion
 
 			#region Municipio
-			municipio.Text = listaValor[6].ToString();
+			municipio.Text = listaValor[6];
 			#endregion
 
 			#region Estado
-			estado.Text = listaValor[7].ToString();
+			estado.Text = listaValor[7];
 			#endregion
 
 			#region Responsavel Tecnico
-			responsavelTecnico.Text = listaValor[8].ToString();
+			responsavelTecnico.Text = listaValor[8];
 			#endregion
 
 			#region Formacao
-			formacao.Text = listaValor[9].ToString();
+			formacao.Text = listaValor[9];
 			#endregion
 
 			#region Direcao da Escola
-			direcao.Text = listaValor[10].ToString();
+			direcao.Text = listaValor[10];
 			#endregion
 
 			#region Vice Direcao da Escola
-			viceDirecao.Text = listaValor[11].ToString();
+			viceDirecao.Text = listaValor[11];
 			#endregion
 
 			#region Inicio Horario
-			inicioHorario.Text = listaValor[12].ToString();
+			inicioHorario.Text = listaValor[12];
 			#endregion
 
 			#region Fim Horario
-			fimHorario.Text = listaValor[13].ToString();
+			fimHorario.Text = listaValor[13];
 			#endregion
 
 			#region Clientela01
@@ -1676,7 +1676,7 @@ namespace Manual.Telas
 			if (listaValor[17] == "Não especificado")
 				clientalaOutros.Text = "";
 			else
-				clientalaOutros.Text = listaValor[17].ToString();
+				clientalaOutros.Text = listaValor[17];
 			#endregion
 			#region Refeitorio01
 			if (listaValor[18] == "Disponível")
@@ -1706,7 +1706,7 @@ namespace Manual.Telas
 			if (listaValor[22] == "Não especificado")
 				refeitOutros.Text = "";
 			else
-				refeitOutros.Text = listaValor[22].ToString();
+				refeitOutros.Text = listaValor[22];
 			#endregion
 			#region Desjejum
 			// Setting Checked to true raises clientela8_CheckedChanged, which enables ini1 and
@@ -1714,8 +1714,8 @@ namespace Manual.Telas
 			if (listaValor[23] == "Sim")
 			{
 				clientela8.Checked = true;
-				ini1.Text = listaValor[24].ToString();
-				fim1.Text = listaValor[25].ToString();
+				ini1.Text = listaValor[24];
+				fim1.Text = listaValor[25];
 			}
 			else
 			{
@@ -1728,8 +1728,8 @@ namespace Manual.Telas
 			if (listaValor[26] == "Sim")
 			{
 				clientela9.Checked = true;
-				ini2.Text = listaValor[27].ToString();
-				fim2.Text = listaValor[28].ToString();
+				ini2.Text = listaValor[27];
+				fim2.Text = listaValor[28];
 			}
 			else
 			{
@@ -1743,8 +1743,8 @@ namespace Manual.Telas
 			if (listaValor[29] == "Sim")
 			{
 				clientela10.Checked = true;
-				ini3.Text = listaValor[30].ToString();
-				fim3.Text = listaValor[31].ToString();
+				ini3.Text = listaValor[30];
+				fim3.Text = listaValor[31];
 			}
 			else
 			{
@@ -1758,8 +1758,8 @@ namespace Manual.Telas
 			if (listaValor[32] == "Sim")
 			{
 				clientela11.Checked = true;
-				ini4.Text = listaValor[33].ToString();
-				fim4.Text = listaValor[34].ToString();
+				ini4.Text = listaValor[33];
+				fim4.Text = listaValor[34];
 			}
 			else
 			{
@@ -1773,8 +1773,8 @@ namespace Manual.Telas
 			if (listaValor[35] == "Sim")
 			{
 				clientela12.Checked = true;
-				ini5.Text = listaValor[36].ToString();
-				fim5.Text = listaValor[37].ToString();
+				ini5.Text = listaValor[36];
+				fim5.Text = listaValor[37];
 			}
 			else
 			{
@@ -1797,7 +1797,7 @@ namespace Manual.Telas
 			}
 			else
 			{
-				tipoOutros.Text = listaValor[38].ToString();
+				tipoOutros.Text = listaValor[38];
 				ini6.Text = listaValor[39];
 				fim6.Text = listaValor[40];
 			}
@@ -1806,40 +1806,40 @@ namespace Manual.Telas
 			#region Media01
 			// Indices 41 to 46 fill the Alunos column and 47 to 52 the Adultos column, each in the
 			// row order Desjejum, Lanche manhã, Almoço, Lanche tarde, Jantar, Outros.
-			media1.Text = listaValor[41].ToString();
+			media1.Text = listaValor[41];
 			#endregion
 			#region Media02
-			media2.Text = listaValor[42].ToString();
+			media2.Text = listaValor[42];
 			#endregion
 			#region Media03
-			media3.Text = listaValor[43].ToString();
+			media3.Text = listaValor[43];
 			#endregion
 			#region Media04
-			media4.Text = listaValor[44].ToString();
+			media4.Text = listaValor[44];
 			#endregion
 			#region Media05
-			media5.Text = listaValor[45].ToString();
+			media5.Text = listaValor[45];
 			#endregion
 			#region Media06
-			media6.Text = listaValor[46].ToString();
+			media6.Text = listaValor[46];
 			#endregion
 			#region Media07
-			media7.Text = listaValor[47].ToString();
+			media7.Text = listaValor[47];
 			#endregion
 			#region Media08
-			media8.Text = listaValor[48].ToString();
+			media8.Text = listaValor[48];
 			#endregion
 			#region Media09
-			media9.Text = listaValor[49].ToString();
+			media9.Text = listaValor[49];
 			#endregion
 			#region Media10
-			media10.Text = listaValor[50].ToString();
+			media10.Text = listaValor[50];
 			#endregion
 			#region Media11
-			media11.Text = listaValor[51].ToString();
+			media11.Text = listaValor[51];
 			#endregion
 			#region Media12
-			media12.Text = listaValor[52].ToString();
+			media12.Text = listaValor[52];
 			#endregion
 
 		}
@@ -2050,20 +2050,20 @@ namespace Manual.Telas
 			if (Verifica() == 1)
 			{
 				fechar = 1;
-				listaValor.Add(nomeEscola.Text.ToString());
-				listaValor.Add(cnpj.Text.ToString());
-				listaValor.Add(telefone.Text.ToString());
-				listaValor.Add(endereco.Text.ToString());
-				listaValor.Add(bairro.Text.ToString());
-				listaValor.Add(cep.Text.ToString());
-				listaValor.Add(municipio.Text.ToString());
-				listaValor.Add(estado.Text.ToString());
-				listaValor.Add(responsavelTecnico.Text.ToString());
-				listaValor.Add(formacao.Text.ToString());
-				listaValor.Add(direcao.Text.ToString());
-				listaValor.Add(viceDirecao.Text.ToString());
-				listaValor.Add(inicioHorario.Text.ToString());
-				listaValor.Add(fimHorario.Text.ToString());
+				listaValor.Add(nomeEscola.Text);
+				listaValor.Add(cnpj.Text);
+				listaValor.Add(telefone.Text);
+				listaValor.Add(endereco.Text);
+				listaValor.Add(bairro.Text);
+				listaValor.Add(cep.Text);
+				listaValor.Add(municipio.Text);
+				listaValor.Add(estado.Text);
+				listaValor.Add(responsavelTecnico.Text);
+				listaValor.Add(formacao.Text);
+				listaValor.Add(direcao.Text);
+				listaValor.Add(viceDirecao.Text);
+				listaValor.Add(inicioHorario.Text);
+				listaValor.Add(fimHorario.Text);
 				if(clientela1.Checked)
 					listaValor.Add("Sim");
 				else
@@ -2081,7 +2081,7 @@ namespace Manual.Telas
 					listaValor.Add("Não especificado");
 				}
 				else
-					listaValor.Add(clientalaOutros.Text.ToString());
+					listaValor.Add(clientalaOutros.Text);
 				if(clientela4.Checked)
 					listaValor.Add("Disponível");
 				else
@@ -2103,15 +2103,15 @@ namespace Manual.Telas
 					listaValor.Add("Não especificado");
 				}
 				else
-					listaValor.Add(refeitOutros.Text.ToString());
+					listaValor.Add(refeitOutros.Text);
 				// An unchecked meal stores "Não" and two "Não é servido" slots, so any times left
 				// in its disabled boxes are dropped. The constructor restores times only when the
 				// flag slot reads "Sim".
 				if(clientela8.Checked)
 				{
 					listaValor.Add("Sim");
-					listaValor.Add(ini1.Text.ToString());
-					listaValor.Add(fim1.Text.ToString());
+					listaValor.Add(ini1.Text);
+					listaValor.Add(fim1.Text);
 				}
 				else
 				{
@@ -2122,8 +2122,8 @@ namespace Manual.Telas
 				if(clientela9.Checked)
 				{
 					listaValor.Add("Sim");
-					listaValor.Add(ini2.Text.ToString());
-					listaValor.Add(fim2.Text.ToString());
+					listaValor.Add(ini2.Text);
+					listaValor.Add(fim2.Text);
 				}
 				else
 				{
@@ -2134,8 +2134,8 @@ namespace Manual.Telas
 				if(clientela10.Checked)
 				{
 					listaValor.Add("Sim");
-					listaValor.Add(ini3.Text.ToString());
-					listaValor.Add(fim3.Text.ToString());
+					listaValor.Add(ini3.Text);
+					listaValor.Add(fim3.Text);
 				}
 				else
 				{
@@ -2146,8 +2146,8 @@ namespace Manual.Telas
 				if(clientela11.Checked)
 				{
 					listaValor.Add("Sim");
-					listaValor.Add(ini4.Text.ToString());
-					listaValor.Add(fim4.Text.ToString());
+					listaValor.Add(ini4.Text);
+					listaValor.Add(fim4.Text);
 				}
 				else
 				{
@@ -2158,8 +2158,8 @@ namespace Manual.Telas
 				if(clientela12.Checked)
 				{
 					listaValor.Add("Sim");
-					listaValor.Add(ini5.Text.ToString());
-					listaValor.Add(fim5.Text.ToString());
+					listaValor.Add(ini5.Text);
+					listaValor.Add(fim5.Text);
 				}
 				else
 				{
@@ -2177,58 +2177,58 @@ namespace Manual.Telas
 				}
 				else
 				{
-					listaValor.Add(tipoOutros.Text.ToString());
-					listaValor.Add(ini6.Text.ToString());
-					listaValor.Add(fim6.Text.ToString());
+					listaValor.Add(tipoOutros.Text);
+					listaValor.Add(ini6.Text);
+					listaValor.Add(fim6.Text);
 				}
 				// A blank average is stored as "0", so a reopened form shows 0 rather than an
 				// empty box.
 				if(media1.Text!="")
-				listaValor.Add(media1.Text.ToString());
+				listaValor.Add(media1.Text);
 				else
 				listaValor.Add("0");
 				if(media2.Text!="")
-				listaValor.Add(media2.Text.ToString());
+				listaValor.Add(media2.Text);
 				else
 				listaValor.Add("0");
 				if(media3.Text!="")
-				listaValor.Add(media3.Text.ToString());
+				listaValor.Add(media3.Text);
 				else
 				listaValor.Add("0");
 				if(media4.Text!="")
-				listaValor.Add(media4.Text.ToString());
+				listaValor.Add(media4.Text);
 				else
 				listaValor.Add("0");
 				if(media5.Text!="")
-				listaValor.Add(media5.Text.ToString());
+				listaValor.Add(media5.Text);
 				else
 				listaValor.Add("0");
 				if(media6.Text!="")
-				listaValor.Add(media6.Text.ToString());
+				listaValor.Add(media6.Text);
 				else
 				listaValor.Add("0");
 				if(media7.Text!="")
-				listaValor.Add(media7.Text.ToString());
+				listaValor.Add(media7.Text);
 				else
 				listaValor.Add("0");
 				if(media8.Text!="")
-				listaValor.Add(media8.Text.ToString());
+				listaValor.Add(media8.Text);
 				else
 				listaValor.Add("0");
 				if(media9.Text!="")
-				listaValor.Add(media9.Text.ToString());
+				listaValor.Add(media9.Text);
 				else
 				listaValor.Add("0");
 				if(media10.Text!="")
-				listaValor.Add(media10.Text.ToString());
+				listaValor.Add(media10.Text);
 				else
 				listaValor.Add("0");
 				if(media11.Text!="")
-				listaValor.Add(media11.Text.ToString());
+				listaValor.Add(media11.Text);
 				else
 				listaValor.Add("0");
 				if(media12.Text!="")
-				listaValor.Add(media12.Text.ToString());
+				listaValor.Add(media12.Text);
 				else
 				listaValor.Add("0");
 			}
