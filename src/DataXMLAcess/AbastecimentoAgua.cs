@@ -156,7 +156,7 @@ namespace Manual.DataXMLAcess
             // fields below. The file must yield at least ten entries in each list, or the indexing
             // throws ArgumentOutOfRangeException. Entries past index 9 are ignored. Reordering the
             // elements in the XML silently shifts every field.
-            LeXML parseXML = new LeXML(AbastecimentoAguaSchema, AbastecimentoAguaValue, pathSafeDir);
+            new LeXML(AbastecimentoAguaSchema, AbastecimentoAguaValue, pathSafeDir);
            
             //Carregando os dados do XMLSchema na Classe
             fonteUtilizada        = AbastecimentoAguaSchema[0];

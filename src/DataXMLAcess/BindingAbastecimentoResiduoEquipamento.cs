@@ -79,7 +79,7 @@ namespace Manual.DataXMLAcess
             descricaoAgua = "";
             providenciasAgua = "";
 
-            LeXML aguaParse    = new LeXML(aguaSchema, aguaValue, pathSafeAgua);
+            new LeXML(aguaSchema, aguaValue, pathSafeAgua);
             // The loop runs over the schema count, so each value list needs at least as many
             // entries as its schema list. Otherwise indexing throws ArgumentOutOfRangeException.
             for(int i = 0; i < aguaSchema.Count; i++)
@@ -117,7 +117,7 @@ namespace Manual.DataXMLAcess
             descricaoResiduos = "";
             providenciasResiduos = "";
 
-            LeXML residuoParse = new LeXML(descSchema, descValue, pathSafeResiduo);
+            new LeXML(descSchema, descValue, pathSafeResiduo);
             for (int i = 0; i < descSchema.Count; i++) 
             {
                 // Every waste item is treated as yes/no, with no positional exceptions.
@@ -135,7 +135,7 @@ namespace Manual.DataXMLAcess
             providenciasEquipamentos = "";
             descricaoEquipamentosManutencao = "";
 
-            LeXML equipamentoParse = new LeXML(equipSchema, equipValue, pathSafeEquipamentos);
+            new LeXML(equipSchema, equipValue, pathSafeEquipamentos);
             for (int i = 0; i < equipSchema.Count; i++)
             {
                 if (equipValue[i] == "Sim")

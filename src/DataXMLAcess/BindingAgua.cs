@@ -34,8 +34,8 @@ namespace Manual.DataXMLAcess
             // providenciasAgua starts with its heading so the loop only has to append; the heading
             // alone is cleared after the loop.
             providenciasAgua = "Abastecimento de Água: ";
-            // Only the two lists are read afterwards; the LeXML instance is not used again.
-            LeXML lexml = new LeXML(QuestionAgua, ValueAgua, pathSafeDir);
+            // LeXML fills the two lists, which are all that is read afterwards.
+            new LeXML(QuestionAgua, ValueAgua, pathSafeDir);
             // The loop runs over the question count, so ValueAgua needs at least as many entries
             // or ValueAgua[i] throws.
             for (int i = 0; i < QuestionAgua.Count; i++)

@@ -36,7 +36,7 @@ namespace Manual.DataXMLAcess
             camposArmazenamento = "";
             providenciasArmazenamento = "Armazenamento: ";
 
-            LeXML xml = new LeXML(campoList, valueList, pathSafeDir);
+            new LeXML(campoList, valueList, pathSafeDir);
 
             if (valueList[1] != "Nulo")
                 camposArmazenamento = "Descrição: " + valueList[1] + "\n";

@@ -77,7 +77,7 @@ namespace Manual.DataXMLAcess
             // The lists are read only after this call and are expected to be filled by it in
             // parallel, with the field label and its answer at the same index. With no fields the
             // loop does nothing and both outputs stay empty.
-            LeXML leXML = new LeXML(_camposCampo, _camposResposta, pathSafeDir); //extrai os campos e as respostas
+            new LeXML(_camposCampo, _camposResposta, pathSafeDir); //extrai os campos e as respostas
 
             // Each index is a fixed question position: 0–13 floor, walls and ceiling; 14–21 doors
             // and windows; 22–31 sinks; 32–34 drains; 35–36 grease trap; 37–40 lighting; 41–46

@@ -37,7 +37,7 @@ namespace Manual.DataXMLAcess
             this.procedimentosDistribuicao = "";
             this.providenciasDistribuicao = "Distribuição: ";
 
-            LeXML le1 = new LeXML(listaQ1, listaV1, pathSafeDir);
+            new LeXML(listaQ1, listaV1, pathSafeDir);
 
             // listaV1 must have at least as many entries as listaQ1, or listaV1[i] throws. Pairing
             // is by position, as in the other readers.

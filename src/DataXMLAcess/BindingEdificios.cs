@@ -54,7 +54,7 @@ namespace Manual.DataXMLAcess
             areaExterna = "";
             edificiosProvidencias = "";
 
-            LeXML leitor = new LeXML(listaIdEdificio, listaValorEdificio, pathSafeDir);
+            new LeXML(listaIdEdificio, listaValorEdificio, pathSafeDir);
 
 
             // Answers of "Sim" at positions 0 to 6 go to AreaExterna, and those from 7 on go to

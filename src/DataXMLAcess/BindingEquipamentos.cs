@@ -42,7 +42,7 @@ namespace Manual.DataXMLAcess
 
 			descricaoEquipamentosManutencao = "Equipamentos: ";
 
-			LeXML xmlLoad = new LeXML(chavesEquipamentos, valoresEquipamentos, pathSafeDir);
+			new LeXML(chavesEquipamentos, valoresEquipamentos, pathSafeDir);
 
 			// valoresEquipamentos must be at least as long as chavesEquipamentos, or indexing
 			// throws.

@@ -36,7 +36,7 @@ namespace Manual.DataXMLAcess
 
             descricaoHigienizacao = "";
             providenciasHigienizacao = "Higienização: ";
-            LeXML xmlLoad = new LeXML(chave, valor, pathSafeDir);
+            new LeXML(chave, valor, pathSafeDir);
             // valor must have at least as many entries as chave, or indexing throws
             // ArgumentOutOfRangeException.
             for (int i = 0; i < chave.Count; i++)

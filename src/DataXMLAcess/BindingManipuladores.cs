@@ -38,7 +38,7 @@ namespace Manual.DataXMLAcess
             saudeManipuladores = "";
             providenciasManipuladores = "Manipuladores: ";
 
-            LeXML xml = new LeXML(listaCampo, listaValue, pathSafeDir);
+            new LeXML(listaCampo, listaValue, pathSafeDir);
 
             // Entry 20 is a free-text answer placed after its question at the start of the
             // uniforms text. "Nulo" marks it unanswered.

@@ -32,7 +32,7 @@ namespace Manual.DataXMLAcess
             descricaoPragas = "";
             providenciasPragas = "Controle de Vetores e Pragas: ";
 
-            LeXML xml = new LeXML(listaCampo, listaValue, pathSafeDir);
+            new LeXML(listaCampo, listaValue, pathSafeDir);
 
             for(int i =0; i < listaCampo.Count; i++)
             {

@@ -42,7 +42,7 @@ namespace Manual.DataXMLAcess
             // The prefix marks the start of the actions list; it is removed again when no item is
             // unmet.
             providenciasPreparo = "Preparo: ";
-            LeXML LXML = new LeXML(readText, readValue, pathSafeDir);
+            new LeXML(readText, readValue, pathSafeDir);
             // readValue must be at least as long as readText, or indexing it throws.
             for (int i = 0; i < readText.Count; i++)
             {

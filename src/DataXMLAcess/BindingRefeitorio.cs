@@ -72,7 +72,7 @@ namespace Manual.DataXMLAcess
             int xRalosSim = 0;
             int xLavatorioSim = 0;
 
-            LeXML xml = new LeXML(campoList, valueList, pathSafeDir);
+            new LeXML(campoList, valueList, pathSafeDir);
 
             // Later answers are read ahead; for example, valueList[34] is read as soon as i
             // reaches 28. A "Sim" file must therefore carry at least 35 answers.

@@ -82,7 +82,7 @@ namespace Manual.DataXMLAcess
             int count = 0;
             #endregion
 
-            LeXML pegaArray = new LeXML(respostas, status, pathSafeDir);
+            new LeXML(respostas, status, pathSafeDir);
 
             // A status of "Nulo" means the item was left blank. Such items are skipped throughout
             // instead of producing empty text.

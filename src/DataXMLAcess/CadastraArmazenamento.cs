@@ -538,7 +538,7 @@ namespace Manual.DataXMLAcess
             //Inicializar a lista de CAMPOS DE VALORES
             System.Collections.Generic.List<string> informacoesValores = new System.Collections.Generic.List<string>();
             //Classe de leitura XML
-            LeXML lerXML = new LeXML(informacaoItens, informacoesValores,pathSafeDir);
+            new LeXML(informacaoItens, informacoesValores,pathSafeDir);
 
 
             ////Passando para o campo de values

@@ -128,12 +128,9 @@ namespace Manual.DataXMLAcess
         /// </summary>
         public CadastraControle(string pathSafeDir)
         {
-            LeXML l;
-
-            
             List<string> listaEstrutura = new List<string>();
             List<string> listaValor = new List<string>();
-            l = new LeXML(listaEstrutura, listaValor, pathSafeDir);
+            new LeXML(listaEstrutura, listaValor, pathSafeDir);
 
             // Position decides meaning: index 0 is the first item and index 6 the last, in the
             // same order as the answers below.

@@ -72,7 +72,7 @@ namespace Manual.DataXMLAcess
 
         /// <summary>
         /// Answer fields. Each one is filled from the second list at the same index as its label,
-        /// so facilHigieValue comes from l2[0] and facilHigie from l1[0]. Only the alignment of the
+        /// so facilHigieValue comes from listaValue[0] and facilHigie from listaCampo[0]. Only the alignment of the
         /// two lists ties an answer to its label.
         /// </summary>
         private string facilHigieValue;
@@ -1237,7 +1237,7 @@ namespace Manual.DataXMLAcess
         }
 
         /// <summary>
-        /// Backs pontoFluxoValue, which is loaded from l2[42]. Callers must use this exact
+        /// Backs pontoFluxoValue, which is loaded from listaValue[42]. Callers must use this exact
         /// spelling, with the lowercase v.
         /// </summary>
         public string PontoFluxovalue
@@ -1336,121 +1336,121 @@ namespace Manual.DataXMLAcess
         public CadastraCozinha(string pathSafeDir)
         {
             // Both lists start empty. LeXML's constructor must fill them before the indexing below
-            // runs, and the lexml object is not used after that.
-            List<string> l1 = new List<string>();
-            List<string> l2 = new List<string>();
+            // runs.
+            List<string> listaCampo = new List<string>();
+            List<string> listaValue = new List<string>();
 
-            LeXML lexml = new LeXML(l1,l2,pathSafeDir);
+            new LeXML(listaCampo, listaValue, pathSafeDir);
 
-            // Positional mapping: l1 needs at least 47 entries, indices 0 to 46. With only 46,
-            // reading l1[46] throws ArgumentOutOfRangeException before l2 is touched. Entries past
+            // Positional mapping: listaCampo needs at least 47 entries, indices 0 to 46. With only 46,
+            // reading listaCampo[46] throws ArgumentOutOfRangeException before listaValue is touched. Entries past
             // index 46 are ignored. A missing or extra entry earlier in the list shifts every
             // later field by one. For example, dropping the entry at index 5 moves the one meant
             // for paredeMofo into paredeintegro, moves each later entry back one slot, and leaves
-            // 46 entries, so l1[46] then throws.
-            this.facilHigie = l1[0];
-            this.integroLimpo = l1[1];
-            this.materialPiso = l1[2];
-            this.corPiso = l1[3];
-            this.paredefacilHigie = l1[4];
-            this.paredeintegro = l1[5];
-            this.paredeMofo = l1[6];
-            this.paredeMaterial = l1[7];
-            this.paredeCor = l1[8];
-            this.tetofacilHigie = l1[9];
-            this.tetointegro = l1[10];
-            this.tetoMofo = l1[11];
-            this.tetoMaterial = l1[12];
-            this.tetoCor = l1[13];
-            this.portasAjustadas = l1[14];
-            this.portasFechamento = l1[15];
-            this.janelasTelas = l1[16];
-            this.telasRemoviveis = l1[17];
-            this.portasMaterial = l1[18];
-            this.portasCor = l1[19];
-            this.janelasMaterial = l1[20];
-            this.janelaCor = l1[21];
-            this.possuiLavatorios = l1[22];
-            this.descrevaHigie = l1[23];
-            this.cartazes = l1[24];
-            this.torneiraAuto = l1[25];
-            this.torneiraManual = l1[26];
-            this.saboneteLiquido = l1[27];
-            this.saboneteProduto = l1[28];
-            this.outrosHigi = l1[29];
-            this.toalhasPapel = l1[30];
-            this.coletorPapel = l1[31];
-            this.ralosFechamento = l1[32];
-            this.ralosSinfonados = l1[33];
-            this.ralosCondicoes = l1[34];
-            this.caixaCompativeis = l1[35];
-            this.caixaLocalizadas = l1[36];
-            this.iluminariasPrepara = l1[37];
-            this.eletricasImbutidas = l1[38];
-            this.eletricasProtegidas = l1[39];
-            this.eletricasNao = l1[40];
-            this.ventilacaoRenovacao = l1[41];
-            this.pontoFluxo = l1[42];
-            this.preparaCoifa = l1[43];
-            this.equipamentoClimatiza = l1[44];
+            // 46 entries, so listaCampo[46] then throws.
+            this.facilHigie = listaCampo[0];
+            this.integroLimpo = listaCampo[1];
+            this.materialPiso = listaCampo[2];
+            this.corPiso = listaCampo[3];
+            this.paredefacilHigie = listaCampo[4];
+            this.paredeintegro = listaCampo[5];
+            this.paredeMofo = listaCampo[6];
+            this.paredeMaterial = listaCampo[7];
+            this.paredeCor = listaCampo[8];
+            this.tetofacilHigie = listaCampo[9];
+            this.tetointegro = listaCampo[10];
+            this.tetoMofo = listaCampo[11];
+            this.tetoMaterial = listaCampo[12];
+            this.tetoCor = listaCampo[13];
+            this.portasAjustadas = listaCampo[14];
+            this.portasFechamento = listaCampo[15];
+            this.janelasTelas = listaCampo[16];
+            this.telasRemoviveis = listaCampo[17];
+            this.portasMaterial = listaCampo[18];
+            this.portasCor = listaCampo[19];
+            this.janelasMaterial = listaCampo[20];
+            this.janelaCor = listaCampo[21];
+            this.possuiLavatorios = listaCampo[22];
+            this.descrevaHigie = listaCampo[23];
+            this.cartazes = listaCampo[24];
+            this.torneiraAuto = listaCampo[25];
+            this.torneiraManual = listaCampo[26];
+            this.saboneteLiquido = listaCampo[27];
+            this.saboneteProduto = listaCampo[28];
+            this.outrosHigi = listaCampo[29];
+            this.toalhasPapel = listaCampo[30];
+            this.coletorPapel = listaCampo[31];
+            this.ralosFechamento = listaCampo[32];
+            this.ralosSinfonados = listaCampo[33];
+            this.ralosCondicoes = listaCampo[34];
+            this.caixaCompativeis = listaCampo[35];
+            this.caixaLocalizadas = listaCampo[36];
+            this.iluminariasPrepara = listaCampo[37];
+            this.eletricasImbutidas = listaCampo[38];
+            this.eletricasProtegidas = listaCampo[39];
+            this.eletricasNao = listaCampo[40];
+            this.ventilacaoRenovacao = listaCampo[41];
+            this.pontoFluxo = listaCampo[42];
+            this.preparaCoifa = listaCampo[43];
+            this.equipamentoClimatiza = listaCampo[44];
             // After equipamentoClimatiza at 44, indices 45 and 46 go to the two ventilation
             // fields. climatizacao and periodicidade get no slot, so a list laid out in field
             // declaration order would put the wrong strings into these fields.
-            this.ventilacaoNatural = l1[45];
-            this.ventilacaoArtificial = l1[46];
+            this.ventilacaoNatural = listaCampo[45];
+            this.ventilacaoArtificial = listaCampo[46];
 
-            // The same 47-entry rule applies to l2, and it is checked only after every label field
+            // The same 47-entry rule applies to listaValue, and it is checked only after every label field
             // is already set. If an index here differs from its label's index, the answer is
             // silently paired with the wrong item.
-            this.facilHigieValue = l2[0];
-            this.integroLimpoValue = l2[1];
-            this.materialPisoValue = l2[2];
-            this.corPisoValue = l2[3];
-            this.paredefacilHigieValue = l2[4];
-            this.paredeintegroValue = l2[5];
-            this.paredeMofoValue = l2[6];
-            this.paredeMaterialValue = l2[7];
-            this.paredeCorValue = l2[8];
-            this.tetofacilHigieValue = l2[9];
-            this.tetointegroValue = l2[10];
-            this.tetoMofoValue = l2[11];
-            this.tetoMaterialValue = l2[12];
-            this.tetoCorValue = l2[13];
-            this.portasAjustadasValue = l2[14];
-            this.portasFechamentoValue = l2[15];
-            this.janelasTelasValue = l2[16];
-            this.telasRemoviveisValue = l2[17];
-            this.portasMaterialValue = l2[18];
-            this.portasCorValue = l2[19];
-            this.janelasMaterialValue = l2[20];
-            this.janelaCorValue = l2[21];
-            this.possuiLavatoriosValue= l2[22];
-            this.descrevaHigieValue = l2[23];
-            this.cartazesValue = l2[24];
-            this.torneiraAutoValue = l2[25];
-            this.torneiraManualValue = l2[26];
-            this.saboneteLiquidoValue = l2[27];
-            this.saboneteProdutoValue = l2[28];
-            this.outrosHigiValue = l2[29];
-            this.toalhasPapelValue = l2[30];
-            this.coletorPapelValue = l2[31];
-            this.ralosFechamentoValue = l2[32];
-            this.ralosSinfonadosValue = l2[33];
-            this.ralosCondicoesValue = l2[34];
-            this.caixaCompativeisValue = l2[35];
-            this.caixaLocalizadasValue = l2[36];
-            this.iluminariasPreparaValue = l2[37];
-            this.eletricasImbutidasValue = l2[38];
-            this.eletricasProtegidasValue = l2[39];
-            this.eletricasNaoValue = l2[40];
-            this.ventilacaoRenovacaoValue = l2[41];
+            this.facilHigieValue = listaValue[0];
+            this.integroLimpoValue = listaValue[1];
+            this.materialPisoValue = listaValue[2];
+            this.corPisoValue = listaValue[3];
+            this.paredefacilHigieValue = listaValue[4];
+            this.paredeintegroValue = listaValue[5];
+            this.paredeMofoValue = listaValue[6];
+            this.paredeMaterialValue = listaValue[7];
+            this.paredeCorValue = listaValue[8];
+            this.tetofacilHigieValue = listaValue[9];
+            this.tetointegroValue = listaValue[10];
+            this.tetoMofoValue = listaValue[11];
+            this.tetoMaterialValue = listaValue[12];
+            this.tetoCorValue = listaValue[13];
+            this.portasAjustadasValue = listaValue[14];
+            this.portasFechamentoValue = listaValue[15];
+            this.janelasTelasValue = listaValue[16];
+            this.telasRemoviveisValue = listaValue[17];
+            this.portasMaterialValue = listaValue[18];
+            this.portasCorValue = listaValue[19];
+            this.janelasMaterialValue = listaValue[20];
+            this.janelaCorValue = listaValue[21];
+            this.possuiLavatoriosValue= listaValue[22];
+            this.descrevaHigieValue = listaValue[23];
+            this.cartazesValue = listaValue[24];
+            this.torneiraAutoValue = listaValue[25];
+            this.torneiraManualValue = listaValue[26];
+            this.saboneteLiquidoValue = listaValue[27];
+            this.saboneteProdutoValue = listaValue[28];
+            this.outrosHigiValue = listaValue[29];
+            this.toalhasPapelValue = listaValue[30];
+            this.coletorPapelValue = listaValue[31];
+            this.ralosFechamentoValue = listaValue[32];
+            this.ralosSinfonadosValue = listaValue[33];
+            this.ralosCondicoesValue = listaValue[34];
+            this.caixaCompativeisValue = listaValue[35];
+            this.caixaLocalizadasValue = listaValue[36];
+            this.iluminariasPreparaValue = listaValue[37];
+            this.eletricasImbutidasValue = listaValue[38];
+            this.eletricasProtegidasValue = listaValue[39];
+            this.eletricasNaoValue = listaValue[40];
+            this.ventilacaoRenovacaoValue = listaValue[41];
             // pontoFluxoValue is exposed through the property spelled PontoFluxovalue, not
             // PontoFluxoValue.
-            this.pontoFluxoValue = l2[42];
-            this.preparaCoifaValue = l2[43];
-            this.equipamentoClimatizaValue = l2[44];
-            this.ventilacaoNaturalValue = l2[45];
-            this.ventilacaoArtificialValue = l2[46];
+            this.pontoFluxoValue = listaValue[42];
+            this.preparaCoifaValue = listaValue[43];
+            this.equipamentoClimatizaValue = listaValue[44];
+            this.ventilacaoNaturalValue = listaValue[45];
+            this.ventilacaoArtificialValue = listaValue[46];
 
         }
     }

@@ -185,7 +185,7 @@ namespace Manual.DataXMLAcess
             List<string> listaCampo = new List<string>();
             List<string> listaValue = new List<string>();
 
-            LeXML xml = new LeXML(listaCampo, listaValue, pathSafeDir);
+            new LeXML(listaCampo, listaValue, pathSafeDir);
 
             // Question texts. For example, listaCampo[5] becomes Muros.
             projetadasFluxo = listaCampo[0];

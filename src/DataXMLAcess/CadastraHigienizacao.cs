@@ -240,7 +240,7 @@ namespace Manual.DataXMLAcess
             // The code reads both lists back by position. After LeXML runs, each must hold at
             // least eight entries. With fewer, the constructor throws ArgumentOutOfRangeException,
             // and anything past index 7 is ignored.
-            LeXML leitor = new LeXML(listaIdHigiene, listaValorHigiene, pathSafeDir);
+            new LeXML(listaIdHigiene, listaValorHigiene, pathSafeDir);
 
 
             // This fixed order from 0 to 7 is the only thing that maps file entries to properties.

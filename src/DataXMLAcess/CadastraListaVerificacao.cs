@@ -83,7 +83,7 @@ namespace Manual.DataXMLAcess
         {
             List<string> listaValue = new List<string>();
 
-            LeXmlLoad xml = new LeXmlLoad(listaValue, pathSafeDir);
+            new LeXmlLoad(listaValue, pathSafeDir);
 
             bloco1 = listaValue[0];
             bloco2 = listaValue[1];

@@ -338,7 +338,7 @@ namespace Manual.DataXMLAcess
         {
             List<string> readText = new List<string>();
             List<string> readValue = new List<string>();
-            LeXML LXML = new LeXML(readText, readValue, pathSafeDir);
+            new LeXML(readText, readValue, pathSafeDir);
 
             // The mapping is purely positional. If an item is inserted, removed or moved in the
             // XML, every later property shifts onto the wrong question. Index 6, for example,

@@ -78,7 +78,7 @@ namespace Manual.DataXMLAcess
 
             // The file must yield at least eight question attributes, or the indexing below throws
             // ArgumentOutOfRangeException.
-            LeXML le = new LeXML(listaQ, listaV, @"C:\Brimelin\Estrutura\ObjetivoXMLEstrutura.xml");
+            new LeXML(listaQ, listaV, @"C:\Brimelin\Estrutura\ObjetivoXMLEstrutura.xml");
 
 
             // For nomeEscola "Escola A" and listaQ[0] "X", this gives "Descrever os procedimentos

@@ -54,7 +54,7 @@ namespace Manual.DataXMLAcess
             // This must run before any indexing below. Items are matched by order only, never by
             // name. If an item is added or dropped in the middle, every later property receives
             // its neighbour's text.
-            LeXML le = new LeXML(xmlLista, valueLista, pathSafeDir);
+            new LeXML(xmlLista, valueLista, pathSafeDir);
 
             // Indices 0 to 58 are read, so xmlLista needs at least 59 items. With only 58,
             // xmlLista[58] throws ArgumentOutOfRangeException. Items past 58 are ignored.

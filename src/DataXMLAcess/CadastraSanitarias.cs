@@ -13,7 +13,7 @@ namespace Manual.DataXMLAcess
             List<string> listaItens = new List<string>();
             List<string> listaValores = new List<string>();
 
-            LeXML leitor = new LeXML(listaItens, listaValores, pathSafeDir);
+            new LeXML(listaItens, listaValores, pathSafeDir);
         }
     }
 }

@@ -527,9 +527,8 @@ namespace Manual.DataXMLAcess
             List<string> QuestionVestiario = new List<string>();
             List<string> ValueVestiario = new List<string>();
 
-            // The instance is not used after this line; only the two lists it receives are read
-            // below.
-            LeXML lexml = new LeXML(QuestionVestiario, ValueVestiario, pathSafeDir);
+            // Only the two lists that LeXML fills are read below.
+            new LeXML(QuestionVestiario, ValueVestiario, pathSafeDir);
 
             // Fields are filled by position, so index n here must be the n-th question in the
             // file. Adding, removing or reordering a question shifts every later field, and fewer

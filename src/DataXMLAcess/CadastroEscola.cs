@@ -722,7 +722,7 @@ namespace Manual.DataXMLAcess
 
             // All reading happens inside the LeXML constructor, which fills both lists. A missing
             // or malformed file throws out of this constructor, because nothing here catches it.
-            LeXML le = new LeXML(question, value, pathSafeDir);
+            new LeXML(question, value, pathSafeDir);
 
             // nomeEscola
             nome = question[0];

@@ -159,7 +159,7 @@ namespace Manual.DataXMLAcess
 
             // The code reads both lists back by position, so index n in the id list must pair with
             // index n in the value list.
-            LeXML leitor = new LeXML(listaIdHigiene, listaValorHigiene, pathSafeDir);
+            new LeXML(listaIdHigiene, listaValorHigiene, pathSafeDir);
 
 
             // After LeXML runs, both lists need at least five entries. With fewer, this throws

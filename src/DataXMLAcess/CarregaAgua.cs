@@ -8,13 +8,13 @@ namespace Manual.DataXMLAcess
     class CarregaAgua
     {
         #region Variáveis
-        string pathXMLIdentifica;
+        string pathXMLAgua;
         List<string> listaValor;
         #endregion
 
         public CarregaAgua(string path)
         {
-            pathXMLIdentifica = path;
+            pathXMLAgua = path;
         }
 
         public List<string> PopulaCampos()
@@ -22,9 +22,8 @@ namespace Manual.DataXMLAcess
                 // A new list is created on every call, so each returned list is separate from the
                 // ones returned before.
                 listaValor = new List<string>();
-                // As with LeXML above, only the list passed in is used; the LeXmlLoad instance is
-                // not kept.
-                LeXmlLoad leXml = new LeXmlLoad(listaValor, pathXMLIdentifica);
+                // LeXmlLoad fills the list passed in.
+                new LeXmlLoad(listaValor, pathXMLAgua);
                 return listaValor;
         }
     }

@@ -17,7 +17,7 @@ namespace Manual.DataXMLAcess
             // New list per call, so earlier results are left untouched.
             listaValor = new List<string>();
             // The list is returned as soon as this constructor ends, so its values come from here.
-            LeXmlLoad obj = new LeXmlLoad(listaValor, pathXMLArmazenamento);//carrega o xml...
+            new LeXmlLoad(listaValor, pathXMLArmazenamento);//carrega o xml...
             return listaValor;
         }
     }

@@ -19,7 +19,7 @@ namespace Manual.DataXMLAcess
             // Only LeXmlLoad, given this list and path, can add entries before the list is
             // returned.
             listaValor = new List<string>();
-            LeXmlLoad l = new LeXmlLoad(listaValor, pathXMLControle);
+            new LeXmlLoad(listaValor, pathXMLControle);
 
             return listaValor;
 

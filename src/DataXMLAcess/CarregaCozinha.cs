@@ -20,7 +20,7 @@ namespace Manual.DataXMLAcess
         public List<string> PopulaCampos()
         {
             listaValor = new List<string>();
-            LeXmlLoad l = new LeXmlLoad(listaValor, pathXMLCozinha);
+            new LeXmlLoad(listaValor, pathXMLCozinha);
 
             return listaValor;
 

@@ -42,7 +42,7 @@ namespace Manual.DataXMLAcess
             listaValor = new List<string>();
 
             //Para ler o XML
-            LeXmlLoad LeXml = new LeXmlLoad(listaValor, pathXMLEdificios);
+            new LeXmlLoad(listaValor, pathXMLEdificios);
 
             //retorna a lista de Edificios
             return listaValor;

@@ -42,7 +42,7 @@ namespace Manual.DataXMLAcess
             listaValor = new List<string>();
 
             //Para ler o XML
-            LeXmlLoad LeXml = new LeXmlLoad(listaValor, pathXMLEquipamento);
+            new LeXmlLoad(listaValor, pathXMLEquipamento);
 
             //retorna a lista de Equipamentos
             return listaValor;

@@ -21,7 +21,7 @@ namespace Manual.DataXMLAcess
         public List<String> PopulaCampos()
         {
             listaValor = new List<string>();
-            LeXmlLoad l = new LeXmlLoad(listaValor, pathXMLIdentifica);
+            new LeXmlLoad(listaValor, pathXMLIdentifica);
 
             return listaValor;
         }

@@ -20,7 +20,7 @@ namespace Manual.DataXMLAcess
         {
             listaValor = new List<string>();
 
-            LeXmlLoad xml = new LeXmlLoad(listaValor, pathXMLHigienizacao);
+            new LeXmlLoad(listaValor, pathXMLHigienizacao);
 
             return listaValor;
         }

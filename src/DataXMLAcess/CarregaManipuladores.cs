@@ -16,7 +16,7 @@ namespace Manual.DataXMLAcess
         {
             // Each call starts a new list and does not reuse the list from the previous call.
             listaValor = new List<string>();
-            LeXmlLoad leXmlLoad = new LeXmlLoad(this.listaValor, this.pathXMLManipuladores);
+            new LeXmlLoad(this.listaValor, this.pathXMLManipuladores);
             return this.listaValor;
         }
     }

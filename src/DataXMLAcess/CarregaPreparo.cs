@@ -20,7 +20,7 @@ namespace Manual.DataXMLAcess
         {
             listaValor = new List<string>();
 
-            LeXmlLoad xml = new LeXmlLoad(listaValor, pathXMLPreparo);
+            new LeXmlLoad(listaValor, pathXMLPreparo);
 
             return listaValor;
         }

@@ -42,7 +42,7 @@ namespace Manual.DataXMLAcess
             listaValor = new List<string>();
 
             //Para ler o XML
-            LeXmlLoad LeXml = new LeXmlLoad(listaValor, pathXMLRefeitorio);
+            new LeXmlLoad(listaValor, pathXMLRefeitorio);
 
             //retorna para ser popular o LisBoxRefeitorio
             return listaValor;

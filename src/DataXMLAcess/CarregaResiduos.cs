@@ -21,9 +21,8 @@ namespace Manual.DataXMLAcess
         /// </summary>
         public List<string> PopulaCampos()
         {
-            int count = 0;
             listaValor = new List<string>();
-            LeXmlLoad xmlLoad = new LeXmlLoad(listaValor, pathXMLResiduos);
+            new LeXmlLoad(listaValor, pathXMLResiduos);
 
             return listaValor;
         }

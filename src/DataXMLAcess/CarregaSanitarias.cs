@@ -20,7 +20,7 @@ namespace Manual.DataXMLAcess
                     // A new list on each call, so values from earlier calls never carry over.
                     listaValor = new List<string>();
 
-                    LeXmlLoad xmlLoad = new LeXmlLoad(listaValor, pathXMLSanitarias);
+                    new LeXmlLoad(listaValor, pathXMLSanitarias);
 
 			return listaValor;
 	}

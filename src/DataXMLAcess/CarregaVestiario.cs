@@ -15,10 +15,9 @@ namespace Manual.DataXMLAcess
 
         public List<string> PopulaCampos()
         {
-            int valor = 0;
             // Each call starts a new list, so results from an earlier call are never appended to.
             listaValor = new List<String>();
-            LeXmlLoad le = new LeXmlLoad(listaValor, pathXMLVestiario); 
+            new LeXmlLoad(listaValor, pathXMLVestiario); 
             return listaValor;
         }
     }

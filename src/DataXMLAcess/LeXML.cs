@@ -37,11 +37,6 @@ namespace Manual.DataXMLAcess
                     }
                     if (xr.NodeType.Equals(XmlNodeType.Element))
                     {
-                        string founded, z;
-
-                        founded = xr.Name;
-                        z = xr.Value;
-
                         // Elements without attributes add nothing. An element whose only attributes
                         // are other than "question" adds null, which still takes a slot.
                         if (xr.HasAttributes)

@@ -6,7 +6,7 @@ namespace Manual.DataXMLAcess
     class RetornaXmlRefeitorio
     {
         // Cria as variáveis de referência para acessar os objetos criados com suas coleções...
-        private CadastraRefeitorio objHide;
+        private CadastraRefeitorio comRefeitorioExclusivo;
         private CadastraNaoRefeitorio semRefeitorioExclusivo;
         public List<CadastraRefeitorio> objRefeitorio;
 
@@ -25,29 +25,24 @@ namespace Manual.DataXMLAcess
         public string RetornaAreaExclusiva(string pathSafeDir)
         {
             // Rereads the file on every call, apart from the object loaded by the constructor.
-            objHide = new CadastraRefeitorio(pathSafeDir);
+            comRefeitorioExclusivo = new CadastraRefeitorio(pathSafeDir);
 
             // Any value other than exactly "Sim", including null or different case, counts as no
             // exclusive area.
-            if (objHide.PossuiRefeitorioValue != "Sim")// se a string não for afirmativa então ela é negativa...
+            if (comRefeitorioExclusivo.PossuiRefeitorioValue != "Sim")// se a string não for afirmativa então ela é negativa...
             {
-                string variavel;
-                string humm = objHide.PossuiRefeitorio;
-                variavel = objHide.PossuiRefeitorioValue;
-                string hummm = objHide.Distribuicao;
-                string hum = objHide.DistribuicaoValue;
-                semRefeitorioExclusivo = new CadastraNaoRefeitorio(humm, variavel, hummm, hum);
+                semRefeitorioExclusivo = new CadastraNaoRefeitorio(comRefeitorioExclusivo.PossuiRefeitorio, comRefeitorioExclusivo.PossuiRefeitorioValue, comRefeitorioExclusivo.Distribuicao, comRefeitorioExclusivo.DistribuicaoValue);
             }// fim do if
             else
                 semRefeitorioExclusivo = new CadastraNaoRefeitorio();
 
             // Returns the raw value; callers must compare it with "Sim" themselves.
-            return objHide.PossuiRefeitorioValue;
+            return comRefeitorioExclusivo.PossuiRefeitorioValue;
         }// fim do método
 
         public CadastraRefeitorio RetornaObjComAreaExclusiva()
         {
-            return objHide;
+            return comRefeitorioExclusivo;
         }// fim do método
 
         public CadastraNaoRefeitorio RetornaObjSemAreaExclusiva()

@@ -57,7 +57,7 @@ namespace Manual.DataXMLAcess
             // listaAnswer must be at least as long as listaValor. Some steps also read answers
             // ahead of i, up to index 35, so a shorter answer list throws
             // ArgumentOutOfRangeException.
-            LeXML xml = new LeXML(listaValor, listaAnswer, pathSafeDir);
+            new LeXML(listaValor, listaAnswer, pathSafeDir);
 
             #region Use For loop to display System.Collections.List items and values
             // For Yes/No items, answers other than "Sim" or "Não" (such as "Nulo") add nothing.
@@ -402,7 +402,7 @@ namespace Manual.DataXMLAcess
             // This literal must match the one compared below.
             this.providenciasResiduos = "Manejo de Resíduos: ";
 
-            LeXML xml = new LeXML(listaValor, listaAnswer, pathSafeDir);
+            new LeXML(listaValor, listaAnswer, pathSafeDir);
 
             #region Use For loop to display System.Collections.List items and values
             for (int i = 0; i < listaValor.Count; i++)
