@@ -154,30 +154,30 @@ namespace Manual.DataXMLAcess
         //Construtor
         public CadastroResiduo(string pathSafeDir)
         {
-            List<string> listaIdHigiene = new List<string>();
-            List<string> listaValorHigiene = new List<string>();
+            List<string> listaIdResiduo = new List<string>();
+            List<string> listaValorResiduo = new List<string>();
 
             // The code reads both lists back by position, so index n in the id list must pair with
             // index n in the value list.
-            new LeXML(listaIdHigiene, listaValorHigiene, pathSafeDir);
+            new LeXML(listaIdResiduo, listaValorResiduo, pathSafeDir);
 
 
             // After LeXML runs, both lists need at least five entries. With fewer, this throws
             // ArgumentOutOfRangeException and no object is built. Entries past index 4 are
             // ignored.
-            this.coletorHig = listaIdHigiene[0];
-            this.coletorArm = listaIdHigiene[1];
-            this.coletado = listaIdHigiene[2];
-            this.coletaPref = listaIdHigiene[3];
-            this.estocamento = listaIdHigiene[4];
+            this.coletorHig = listaIdResiduo[0];
+            this.coletorArm = listaIdResiduo[1];
+            this.coletado = listaIdResiduo[2];
+            this.coletaPref = listaIdResiduo[3];
+            this.estocamento = listaIdResiduo[4];
 
             // Values are taken in the same order as the ids above. Reordering one block without
             // the other pairs a label with the wrong answer.
-            this.coletorHigValue = listaValorHigiene[0];
-            this.coletorArmValue = listaValorHigiene[1];
-            this.coletadoValue = listaValorHigiene[2];
-            this.coletaPrefValue = listaValorHigiene[3];
-            this.estocamentoValue = listaValorHigiene[4];
+            this.coletorHigValue = listaValorResiduo[0];
+            this.coletorArmValue = listaValorResiduo[1];
+            this.coletadoValue = listaValorResiduo[2];
+            this.coletaPrefValue = listaValorResiduo[3];
+            this.estocamentoValue = listaValorResiduo[4];
         }
     }
 }

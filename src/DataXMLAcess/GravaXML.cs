@@ -14,9 +14,9 @@ namespace Manual.DataXMLAcess
         {
                 int j = 0;
 
-                string pathSafeDir2 = @"C:\Temp\XML\";
+                string pathSafeDir = @"C:\Temp\XML\";
 
-                DirectoryInfo dirInfo = new DirectoryInfo(pathSafeDir2);
+                DirectoryInfo dirInfo = new DirectoryInfo(pathSafeDir);
 
                 if (!dirInfo.Exists)
                 {
@@ -40,7 +40,7 @@ namespace Manual.DataXMLAcess
 
                 // pathSave is a file name under the folder created above. For example,
                 // "Preparo.xml" gives C:\Temp\XML\Preparo.xml.
-                pathSave = pathSafeDir2 + pathSave;
+                pathSave = pathSafeDir + pathSave;
 
                 xml.Save(pathSave);
             }

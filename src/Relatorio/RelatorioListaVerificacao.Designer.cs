@@ -55,7 +55,7 @@ namespace Manual.Relatorio
             this.Name = "RelatorioListaVerificacao";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Manual BP";
-            this.Load += new System.EventHandler(this.RelatorioaListaVerificacao_Load);
+            this.Load += new System.EventHandler(this.RelatorioListaVerificacao_Load);
             ((System.ComponentModel.ISupportInitialize)(this.CadastraListaVerificacaoBindingSource)).EndInit();
             this.ResumeLayout(false);
 

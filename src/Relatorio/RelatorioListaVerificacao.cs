@@ -14,7 +14,7 @@ namespace Manual.Relatorio
         /// The report renders on Load, so the binding source's data must be set before the form is
         /// shown.
         /// </summary>
-        private void RelatorioaListaVerificacao_Load(object sender, EventArgs e)
+        private void RelatorioListaVerificacao_Load(object sender, EventArgs e)
         {
             this.reportViewer1.RefreshReport();
         }
