@@ -72,8 +72,8 @@ namespace Manual.DataXMLAcess
 
         /// <summary>
         /// Answer fields. Each one is filled from the second list at the same index as its label,
-        /// so facilHigieValue comes from listaValue[0] and facilHigie from listaCampo[0]. Only the alignment of the
-        /// two lists ties an answer to its label.
+        /// so facilHigieValue comes from listaValue[0] and facilHigie from listaCampo[0]. Only the
+        /// alignment of the two lists ties an answer to its label.
         /// </summary>
         private string facilHigieValue;
         private string integroLimpoValue;
@@ -1342,9 +1342,9 @@ namespace Manual.DataXMLAcess
 
             new LeXML(listaCampo, listaValue, pathSafeDir);
 
-            // Positional mapping: listaCampo needs at least 47 entries, indices 0 to 46. With only 46,
-            // reading listaCampo[46] throws ArgumentOutOfRangeException before listaValue is touched. Entries past
-            // index 46 are ignored. A missing or extra entry earlier in the list shifts every
+            // Positional mapping: listaCampo needs at least 47 entries, indices 0 to 46. With only
+            // 46, reading listaCampo[46] throws ArgumentOutOfRangeException before listaValue is
+            // touched. Entries past index 46 are ignored. A missing or extra entry earlier in the list shifts every
             // later field by one. For example, dropping the entry at index 5 moves the one meant
             // for paredeMofo into paredeintegro, moves each later entry back one slot, and leaves
             // 46 entries, so listaCampo[46] then throws.
@@ -1399,8 +1399,8 @@ namespace Manual.DataXMLAcess
             this.ventilacaoNatural = listaCampo[45];
             this.ventilacaoArtificial = listaCampo[46];
 
-            // The same 47-entry rule applies to listaValue, and it is checked only after every label field
-            // is already set. If an index here differs from its label's index, the answer is
+            // The same 47-entry rule applies to listaValue, and it is checked only after every label
+            // field is already set. If an index here differs from its label's index, the answer is
             // silently paired with the wrong item.
             this.facilHigieValue = listaValue[0];
             this.integroLimpoValue = listaValue[1];
